@@ -37,7 +37,7 @@ namespace GARVOVIA
             this.comboBoxATISSetupUsableATISCHGroupGroup1 = new System.Windows.Forms.ComboBox();
             this.comboBoxATISSetupUsableATISCHGroupGroup2 = new System.Windows.Forms.ComboBox();
             this.comboBoxATISSetupUsableATISCHGroupGroup3 = new System.Windows.Forms.ComboBox();
-            this.atisTextBoxATISCode = new GARVOVIA.ATISTextBox();
+            this.atisTextBoxATISCode = new GARVOVIA.XXCodeTextBox();
             this.SuspendLayout();
             // 
             // labelATISSetupUsableATISCHGroup
@@ -173,6 +173,6 @@ namespace GARVOVIA
         private System.Windows.Forms.ComboBox comboBoxATISSetupUsableATISCHGroupGroup1;
         private System.Windows.Forms.ComboBox comboBoxATISSetupUsableATISCHGroupGroup2;
         private System.Windows.Forms.ComboBox comboBoxATISSetupUsableATISCHGroupGroup3;
-        private ATISTextBox atisTextBoxATISCode;
+        private XXCodeTextBox atisTextBoxATISCode;
     }
 }

@@ -49,7 +49,7 @@ namespace GARVOVIA
         /// <summary>
         /// ATIS Code テキストボックス
         /// </summary>
-        private ATISTextBox atisTextBoxAdvancedSetupATISstupATISCode;
+        private XXCodeTextBox atisTextBoxAdvancedSetupATISstupATISCode;
 
         /// <summary>
         /// Group3 コンボボックス
@@ -673,7 +673,7 @@ namespace GARVOVIA
             this.comboBoxAdvancedSetupATISSetupGroup2 = new System.Windows.Forms.ComboBox();
             this.comboBoxAdvancedSetupATISSetupGroup1 = new System.Windows.Forms.ComboBox();
             this.buttonATISSetupSaveATISCode = new System.Windows.Forms.Button();
-            this.atisTextBoxAdvancedSetupATISstupATISCode = new GARVOVIA.ATISTextBox();
+            this.atisTextBoxAdvancedSetupATISstupATISCode = new GARVOVIA.XXCodeTextBox();
             this.SuspendLayout();
             // 
             // labelAdvancedSetupATISSetupUsableATISCHGroup

@@ -17,9 +17,9 @@ namespace GARVOVIA
         private Label labelAdvancedSetupUsableCHGroup;
         private Label labelAdvancedSetupDualWatch;
         private Label labelAdvancedSetupSCAN;
-        private CHGroupNameTextBox chGroupNameTextBoxAdvancedSetupGroup1;
-        private CHGroupNameTextBox chGroupNameTextBoxAdvancedSetupGroup3;
-        private CHGroupNameTextBox chGroupNameTextBoxAdvancedSetupGroup2;
+        private NameTextBox chGroupNameTextBoxAdvancedSetupGroup1;
+        private NameTextBox chGroupNameTextBoxAdvancedSetupGroup3;
+        private NameTextBox chGroupNameTextBoxAdvancedSetupGroup2;
         private Label labelAdvancedSetupTXPoDisplay;
         private ComboBox comboBoxAdvancedSetupTXPoDisplay;
         private ComboBox comboBoxAdvancedSetupSCAN;
@@ -469,9 +469,9 @@ namespace GARVOVIA
             this.checkBoxAdvancedSetupGroup2 = new CheckBox();
             this.checkBoxAdvancedSetupEXPCH = new CheckBox();
             this.checkBoxAdvancedSetupGroup3 = new CheckBox();
-            this.chGroupNameTextBoxAdvancedSetupGroup2 = new CHGroupNameTextBox();
-            this.chGroupNameTextBoxAdvancedSetupGroup3 = new CHGroupNameTextBox();
-            this.chGroupNameTextBoxAdvancedSetupGroup1 = new CHGroupNameTextBox();
+            this.chGroupNameTextBoxAdvancedSetupGroup2 = new NameTextBox();
+            this.chGroupNameTextBoxAdvancedSetupGroup3 = new NameTextBox();
+            this.chGroupNameTextBoxAdvancedSetupGroup1 = new NameTextBox();
             this.SuspendLayout();
             // 
             // labelAdvancedSetupScanningFunction

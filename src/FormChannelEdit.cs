@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using GALVORIO14Utility = GARVOVIA.YCE14Utility;
+using GALVORIO14Resources = GARVOVIA.YCE14Resources;
 namespace GARVOVIA
 {
     public partial class FormChannelEdit : Form, IFormBase

@@ -51,9 +51,9 @@ namespace GARVOVIA
         private ComboBox comboBoxChannelsSetupCHGroup1Preset7;
         private ComboBox comboBoxChannelsSetupCHGroup1PriorityCH;
         private ComboBox comboBoxChannelsSetupCHGroup1SubCH;
-        private CHGroupNameTextBox chGroupNameTextBoxChannelsSetupCHGroup1GroupName;
+        private NameTextBox chGroupNameTextBoxChannelsSetupCHGroup1GroupName;
 
-        private CHGroupNameTextBox chGroupNameTextBoxChannelsSetupCHGroup2GroupName;
+        private NameTextBox chGroupNameTextBoxChannelsSetupCHGroup2GroupName;
         private ComboBox comboBoxChannelsSetupCHGroup2PriorityCH;
         private ComboBox comboBoxChannelsSetupCHGroup2SubCH;
         private ComboBox comboBoxChannelsSetupCHGroup2Preset10;
@@ -81,7 +81,7 @@ namespace GARVOVIA
         private ComboBox comboBoxChannelsSetupCHGroup2Preset1;
         private Label label1ChannelsSetupCHGroup2GroupName;
 
-        private CHGroupNameTextBox chGroupNameTextBoxChannelsSetupCHGroup3GroupName;
+        private NameTextBox chGroupNameTextBoxChannelsSetupCHGroup3GroupName;
         private ComboBox comboBoxChannelsSetupCHGroup3PriorityCH;
         private ComboBox comboBoxChannelsSetupCHGroup3SubCH;
         private ComboBox comboBoxChannelsSetupCHGroup3Preset10;
@@ -2128,7 +2128,7 @@ namespace GARVOVIA
             this.labelChannelsSetupScanResumeTime = new System.Windows.Forms.Label();
             this.labelChannelsSetupScanType = new System.Windows.Forms.Label();
             this.tabPageChannelsSetupCHGroup1 = new System.Windows.Forms.TabPage();
-            this.chGroupNameTextBoxChannelsSetupCHGroup1GroupName = new GARVOVIA.CHGroupNameTextBox();
+            this.chGroupNameTextBoxChannelsSetupCHGroup1GroupName = new GARVOVIA.NameTextBox();
             this.comboBoxChannelsSetupCHGroup1PriorityCH = new System.Windows.Forms.ComboBox();
             this.comboBoxChannelsSetupCHGroup1SubCH = new System.Windows.Forms.ComboBox();
             this.comboBoxChannelsSetupCHGroup1Preset10 = new System.Windows.Forms.ComboBox();
@@ -2156,7 +2156,7 @@ namespace GARVOVIA
             this.comboBoxChannelsSetupCHGroup1Preset1 = new System.Windows.Forms.ComboBox();
             this.labelChannelsSetupCHGroup1GroupName = new System.Windows.Forms.Label();
             this.tabPageChannelsSetupCHGroup2 = new System.Windows.Forms.TabPage();
-            this.chGroupNameTextBoxChannelsSetupCHGroup2GroupName = new GARVOVIA.CHGroupNameTextBox();
+            this.chGroupNameTextBoxChannelsSetupCHGroup2GroupName = new GARVOVIA.NameTextBox();
             this.comboBoxChannelsSetupCHGroup2PriorityCH = new System.Windows.Forms.ComboBox();
             this.comboBoxChannelsSetupCHGroup2SubCH = new System.Windows.Forms.ComboBox();
             this.comboBoxChannelsSetupCHGroup2Preset10 = new System.Windows.Forms.ComboBox();
@@ -2184,7 +2184,7 @@ namespace GARVOVIA
             this.comboBoxChannelsSetupCHGroup2Preset1 = new System.Windows.Forms.ComboBox();
             this.label1ChannelsSetupCHGroup2GroupName = new System.Windows.Forms.Label();
             this.tabPageChannelsSetupCHGroup3 = new System.Windows.Forms.TabPage();
-            this.chGroupNameTextBoxChannelsSetupCHGroup3GroupName = new GARVOVIA.CHGroupNameTextBox();
+            this.chGroupNameTextBoxChannelsSetupCHGroup3GroupName = new GARVOVIA.NameTextBox();
             this.comboBoxChannelsSetupCHGroup3PriorityCH = new System.Windows.Forms.ComboBox();
             this.comboBoxChannelsSetupCHGroup3SubCH = new System.Windows.Forms.ComboBox();
             this.comboBoxChannelsSetupCHGroup3Preset10 = new System.Windows.Forms.ComboBox();

@@ -41,8 +41,8 @@ namespace GARVOVIA
             this.columnGMSetupGMGroupDirectoryEditMemberName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.listBoxGMSetupGMGroupDirectoryEditIndividualData = new System.Windows.Forms.ListBox();
             this.buttonGMSetupGMGroupDirectoryEditCancel = new System.Windows.Forms.Button();
-            this.gmidTextBoxGMSetupGMGroupDirectoryGMID = new GARVOVIA.GMIDTextBox();
-            this.gmNameTextBoxGMSetupGMGroupDirectoryGMName = new GARVOVIA.GMNameTextBox();
+            this.gmidTextBoxGMSetupGMGroupDirectoryGMID = new GARVOVIA.MMSIRichTextBox();
+            this.gmNameTextBoxGMSetupGMGroupDirectoryGMName = new GARVOVIA.NameTextBox();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewGMSetupGMGroupDirectoryEditMember)).BeginInit();
             this.SuspendLayout();
             // 
@@ -249,8 +249,8 @@ namespace GARVOVIA
 
         #endregion
 
-        private GARVOVIA.GMNameTextBox gmNameTextBoxGMSetupGMGroupDirectoryGMName;
-        private GARVOVIA.GMIDTextBox gmidTextBoxGMSetupGMGroupDirectoryGMID;
+        private GARVOVIA.NameTextBox gmNameTextBoxGMSetupGMGroupDirectoryGMName;
+        private GARVOVIA.MMSIRichTextBox gmidTextBoxGMSetupGMGroupDirectoryGMID;
         private System.Windows.Forms.Label labelGMSetupGMGroupDirectoryEditGMName;
         private System.Windows.Forms.Label labelGMSetupGMGroupDirectoryEditGID;
         private System.Windows.Forms.Button buttonGMSetupGMGroupDirectoryEditSave;

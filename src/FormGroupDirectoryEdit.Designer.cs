@@ -228,8 +228,8 @@ namespace GARVOVIA
             this.labelGroupDirectoryEditGroupName       = new System.Windows.Forms.Label();
             this.labelGroupDirectoryEditMMSI            = new System.Windows.Forms.Label();
             
-            this.userGroupNameTextBoxGroupDirectoryEditGroupName    = new GroupNameTextBox();
-            this.groupMMSITextBoxGroupDirectoryEditMMSI             = new GroupMMSITextBox();
+            this.userGroupNameTextBoxGroupDirectoryEditGroupName    = new UserIndividualNameTextBox();
+            this.groupMMSITextBoxGroupDirectoryEditMMSI             = new MMSIRichTextBox();
 
             this.buttonGroupDirectoryEditCancel         = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -319,8 +319,8 @@ namespace GARVOVIA
         private System.Windows.Forms.Button         buttonGroupDirectoryEditSave;
         private System.Windows.Forms.Label          labelGroupDirectoryEditGroupName;
         private System.Windows.Forms.Label          labelGroupDirectoryEditMMSI;
-        private GroupMMSITextBox                      groupMMSITextBoxGroupDirectoryEditMMSI;
-        private GroupNameTextBox        userGroupNameTextBoxGroupDirectoryEditGroupName;
+        private MMSIRichTextBox                      groupMMSITextBoxGroupDirectoryEditMMSI;
+        private UserIndividualNameTextBox        userGroupNameTextBoxGroupDirectoryEditGroupName;
         private System.Windows.Forms.Button         buttonGroupDirectoryEditCancel;
         #endregion
 

@@ -2,8 +2,7 @@ using System;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using YCE14.Properties;
-using SendCommand = YCE14.SerialManager.SendCommand;
+using SendCommand = GARVOVIA.SerialManager.SendCommand;
 
 namespace GARVOVIA
 {

@@ -46,7 +46,7 @@ namespace GARVOVIA
         private System.Windows.Forms.ListBox listBoxRouteDirectoryEditWPT;
 
         /// <summary>ルート名入力欄.</summary>
-        private RouteNameTextBox routeNameTextBoxRouteDirectoryEditRouteName;
+        private NameTextBox routeNameTextBoxRouteDirectoryEditRouteName;
 
         /// <summary>キャンセルボタン.</summary>
         private System.Windows.Forms.Button buttonRouteDirectoryEditCancel;
@@ -1001,7 +1001,7 @@ namespace GARVOVIA
             this.buttonRouteDirectoryEditCancel = new System.Windows.Forms.Button();
             this.buttonRouteDirectoryEditInsert = new System.Windows.Forms.Button();
             this.buttonRouteDirectoryEditOverwrite = new System.Windows.Forms.Button();
-            this.routeNameTextBoxRouteDirectoryEditRouteName = new GARVOVIA.RouteNameTextBox();
+            this.routeNameTextBoxRouteDirectoryEditRouteName = new GARVOVIA.NameTextBox();
             this.columnRouteDirectoryEditIndex = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.columnRouteDirectoryEditMemberName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewRouteDirectoryEditMember)).BeginInit();

@@ -12,7 +12,7 @@ namespace GARVOVIA
         private Button buttonWaypointDirectoryEditSave;
         private Label labelWaypointDirectoryEditWPTName;
         private Label labelWaypointDirectoryEditPosition;
-        private WPTNameTextBox wptNameTextBoxWaypointDirectoryEditWPTName;
+        private NameTextBox wptNameTextBoxWaypointDirectoryEditWPTName;
         private PositionTextBox positionTextBoxWaypointDirectoryEditPositionLat;
         private PositionTextBox positionTextBoxWaypointDirectoryEditPositionLon;
         private ComboBox comboBoxWaypointDirectoryEditPositionLat;
@@ -355,7 +355,7 @@ namespace GARVOVIA
             this.labelWaypointDirectoryEditPositionLon = new Label();
             this.positionTextBoxWaypointDirectoryEditPositionLon = new PositionTextBox();
             this.positionTextBoxWaypointDirectoryEditPositionLat = new PositionTextBox();
-            this.wptNameTextBoxWaypointDirectoryEditWPTName = new WPTNameTextBox();
+            this.wptNameTextBoxWaypointDirectoryEditWPTName = new NameTextBox();
             this.buttonWaypointDirectoryEditCancel = new Button();
             this.SuspendLayout();
             // 

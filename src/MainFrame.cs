@@ -6,6 +6,8 @@ using System.IO;
 using System.IO.Ports;
 using System.Reflection;
 using System.Windows.Forms;
+using GALVORIO14Utility = GARVOVIA.YCE14Utility;
+using GALVORIO14Resources = GARVOVIA.YCE14Resources;
 using System.Drawing.Printing;
 
 namespace GARVOVIA
