@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+
+namespace GARVOVIA.Tests
+{
+    /// <summary>
+    /// Sets the program up as YCE14Main.Start does before its main window opens, from the files
+    /// the build puts beside YCE14.exe. (Start itself finds them through the entry assembly,
+    /// which a test run does not have.)
+    /// </summary>
+    internal static class TestProgram
+    {
+        internal static readonly string Dir = Path.GetDirectoryName(typeof(YCE14Utility).Assembly.Location);
+
+        /// <summary>
+        /// Loads a radio image file through YCE14Main's own createDataManager and makes it the
+        /// current image; null when the program refuses the file.
+        /// </summary>
+        internal static DataManager Load(string file = "USA_515.ini")
+        {
+            YCE14Utility.ModelList = new List<int> { 1301 };
+            YCE14Utility.CreateWriteAreaTable();
+            var infos = new List<YCE14Utility.IniFileInfo>();
+            var destinations = new List<string>();
+            foreach (string ini in Directory.GetFiles(Dir, "*_*.ini"))
+            {
+                var image = new DataManager();
+                image.SetMemory(0, File.ReadAllBytes(ini));
+                string dest = Path.GetFileNameWithoutExtension(ini).Split('_')[0];
+                infos.Add(new YCE14Utility.IniFileInfo((int)image.GetData(DataManager.DataManagerID.Region), dest, ini));
+                destinations.Add(dest);
+            }
+            YCE14Utility.IniFileInfoList = infos;
+            YCE14Utility.DestinationList = destinations;
+
+            object[] args = { Path.Combine(Dir, file), 0u };
+            var dataManager = (DataManager)typeof(YCE14Main)
+                .GetMethod("createDataManager", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
+            if (dataManager != null)
+            {
+                YCE14Utility.SetDataManager(dataManager);
+            }
+            return dataManager;
+        }
+
+        /// <summary>
+        /// The main window on the loaded image, initialised as Start does.
+        /// </summary>
+        internal static MainFrame StartMainFrame(string file = "USA_515.ini")
+        {
+            Load(file);
+            var mainFrame = new MainFrame();
+            YCE14Utility.MainObject = mainFrame;
+            mainFrame.Initialize();
+            return mainFrame;
+        }
+    }
+}
