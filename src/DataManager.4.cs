@@ -996,7 +996,7 @@ namespace GARVOVIA
         {
             //削除対象リストを念のためIndexの小さい順にソートする
             delIndexList.Sort();
-            //指定されたリストを取得し、削除していない
+            // The entries to delete, in Index order; each one moves the entries after it down a slot.
             List<IndividualData> dataList = new List<IndividualData>();
 
             for (int i = 0; i < YCE14Utility.MaxIndividualDirectoryCount; i++)
@@ -1006,7 +1006,7 @@ namespace GARVOVIA
                 {
                     break;
                 }
-                if (!delIndexList.Contains(indData.Index))
+                if (delIndexList.Contains(indData.Index))
                 {
                     dataList.Add(indData);
                 }
@@ -1050,7 +1050,7 @@ namespace GARVOVIA
         {
             //削除対象リストを念のためIndexの小さい順にソートする
             delIndexList.Sort();
-            //指定されたリストを取得し、削除していない
+            // The entries to delete, in Index order; each one moves the entries after it down a slot.
             List<GroupData> dataList = new List<GroupData>();
 
             for (int i = 0; i < YCE14Utility.MaxGroupDirectoryCount; i++)
@@ -1060,7 +1060,7 @@ namespace GARVOVIA
                 {
                     break;
                 }
-                if (!delIndexList.Contains(indData.Index))
+                if (delIndexList.Contains(indData.Index))
                 {
                     dataList.Add(indData);
                 }

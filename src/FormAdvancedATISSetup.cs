@@ -85,6 +85,12 @@ namespace GARVOVIA
         /// empty whenever no clear is in progress.
         /// </summary>
         string beforeATISCode = string.Empty;
+        /// <summary>
+        /// The code typed when Save ATIS Code was pressed. Under Mono, the modal dialogs that follow
+        /// disable this page, and its EnabledChanged calls Refresh, which reloads the text box from
+        /// the data before registerATISCode runs.
+        /// </summary>
+        string enteredATISCode = string.Empty;
 
         #region [constructor]
 
@@ -332,6 +338,7 @@ namespace GARVOVIA
                 return;
             }
 
+            enteredATISCode = this.atisTextBoxAdvancedSetupATISstupATISCode.Text;
             // The dialog receives registerATISCode as its callback. Any write to the radio, and
             // any counter update, happens only through that callback.
             FormRegisterATISCode formMessage = new FormRegisterATISCode(
@@ -368,7 +375,7 @@ namespace GARVOVIA
             // The code and the raised registration count are stored before the radio write is
             // attempted. The Save handler undoes them when the write was attempted and reported
             // failure.
-            dataManager.SetData(DataManager.DataManagerID.ATISCode, this.atisTextBoxAdvancedSetupATISstupATISCode.Text);
+            dataManager.SetData(DataManager.DataManagerID.ATISCode, enteredATISCode);
             int registrationCount = (int)dataManager.GetData(DataManager.DataManagerID.ATISCodeRegistrationCount);
             // The registration count is capped at MAX_ATIS_CODE_REGISTRATION_COUNT (100). A count
             // of 99 becomes 100, and a count of 100 stays 100.

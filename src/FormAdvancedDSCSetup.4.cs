@@ -264,6 +264,7 @@ namespace GARVOVIA
 			}
 			else
 			{
+				enteredMMSI = userMMSITextBoxAdvancedSetupDSCSetup2MMSI.Text;
 				// The register callback is passed in, so FormRegisterMMSI decides whether
 				// registerMMSI runs at all; DoWrite tells whether it did.
 				FormRegisterMMSI formRegisterMMSI = new FormRegisterMMSI(new FormProgramToRadio.Register(
@@ -312,11 +313,11 @@ namespace GARVOVIA
 			//データ管理クラスのインスタンスを作成
 			DataManager dataManager = YCE14Utility.GetDataManager();
 
-			// The value from the text box is stored before the radio write, so the write sends it;
-			// the click handler undoes this if the write fails.
+			// The value typed in the text box is stored before the radio write, so the write sends
+			// it; the click handler undoes this if the write fails.
 			dataManager.SetData(
 				DataManager.DataManagerID.UserMMSI,
-				userMMSITextBoxAdvancedSetupDSCSetup2MMSI.Text
+				enteredMMSI
 				);
 			//MMSI登録回数の読み出し
 			int MMSIRegistrationCount =

@@ -175,6 +175,13 @@ namespace GARVOVIA
         private string beforeMMSI = String.Empty;
 
         /// <summary>
+        /// The MMSI typed when Save MMSI was pressed. Under Mono, the modal dialogs that follow
+        /// disable this page, and its EnabledChanged calls Refresh, which reloads the text box
+        /// from the data before registerMMSI runs.
+        /// </summary>
+        private string enteredMMSI = String.Empty;
+
+        /// <summary>
         /// Starts null. The designer code may assign a container to hold non-control components.
         /// </summary>
         private System.ComponentModel.IContainer components = null;

@@ -1,3 +1,7 @@
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace GARVOVIA.Tests
@@ -11,6 +15,37 @@ namespace GARVOVIA.Tests
             {
                 Assert.NotNull(TestProgram.Load(file));
             }
+        }
+
+        [Fact]
+        public void MainWindowOpensWithTopNodesAndRegionMenu()
+        {
+            using (MainFrame mainFrame = TestProgram.StartMainFrame())
+            {
+                var tree = (TreeView)field(mainFrame, "treeViewStart");
+                Assert.Equal(new[] { YCE14Resources.Menu01, YCE14Resources.Menu02, YCE14Resources.Menu04, YCE14Resources.Menu05 },
+                    tree.Nodes.Cast<TreeNode>().Select(n => n.Name));
+                var region = (ToolStripMenuItem)field(mainFrame, "toolStripMenuItemDestination");
+                Assert.Equal(new[] { "EU", "EXP", "USA" }, region.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text).OrderBy(t => t));
+            }
+        }
+
+        [Fact]
+        public void CheckMemoryReportsAWrongFooterModelCode()
+        {
+            TestProgram.Load();
+            byte[] image = File.ReadAllBytes(Path.Combine(TestProgram.Dir, "USA_515.ini"));
+            image[8191] ^= 1;
+            var dataManager = new DataManager();
+            dataManager.SetMemory(0, image);
+            // checkModel compares header and footer, so the first model entry (position 0) fails.
+            Assert.False(dataManager.CheckMemory(out uint errCode));
+            Assert.Equal(0x80000000u, errCode);
+        }
+
+        private static object field(object owner, string name)
+        {
+            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
     }
 }
