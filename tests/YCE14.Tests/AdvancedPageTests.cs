@@ -1,0 +1,130 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using ID = GARVOVIA.DataManager.DataManagerID;
+
+namespace GARVOVIA.Tests
+{
+    /// <summary>The Advanced pages, each through its form hosted in MainFrame as the tree shows it.</summary>
+    public class AdvancedPageTests
+    {
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static void Call(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        private static Form Page(MainFrame mainFrame, string name)
+        {
+            mainFrame.UpdateDisplay(name);
+            return Field<System.Collections.Generic.Dictionary<string, Form>>(mainFrame, "_CreateForm")[name];
+        }
+
+        private static bool HasNode(MainFrame mainFrame, string name)
+        {
+            return Field<TreeView>(mainFrame, "treeViewStart").Nodes.Find(name, true).Length > 0;
+        }
+
+        [Fact]
+        public void UsableGroupCheckBoxesStoreTheFlagAndShowOrHideTheTreeNodes()
+        {
+            MainFrame mainFrame = TestProgram.StartMainFrame();
+            Form page = Page(mainFrame, "FormAdvancedSetup");
+            Assert.True(HasNode(mainFrame, YCE14Resources.Menu04_03_02) && HasNode(mainFrame, YCE14Resources.Menu05));
+
+            Field<CheckBox>(page, "checkBoxAdvancedSetupGroup2").Checked = false;
+            Field<CheckBox>(page, "checkBoxAdvancedSetupEXPCH").Checked = false;
+
+            DataManager dm = YCE14Utility.GetDataManager();
+            Assert.False(Convert.ToBoolean(dm.GetData(ID.UsableCHGroup2)));
+            Assert.False(HasNode(mainFrame, YCE14Resources.Menu04_03_02));
+            Assert.False(HasNode(mainFrame, YCE14Resources.Menu05));
+            Assert.True(HasNode(mainFrame, YCE14Resources.Menu04_03_01));
+            mainFrame.Dispose();
+        }
+
+        [Fact]
+        public void ShortATISCodeIsRefusedWithDialog00_27()
+        {
+            MainFrame mainFrame = TestProgram.StartMainFrame();
+            var page = (IFormBase)Page(mainFrame, "FormAdvancedATISSetup");
+            Field<TextBox>(page, "atisTextBoxAdvancedSetupATISstupATISCode").Text = "123";
+            string message;
+            Assert.False(page.CheckData(out message));
+            Assert.Equal(YCE14Resources.Dialog00_27, message);
+            mainFrame.Dispose();
+        }
+
+        [Fact]
+        public void ChannelSavedThroughChannelEditIsInTheGroupAndDeletingClearsItsPreset()
+        {
+            MainFrame mainFrame = TestProgram.StartMainFrame();
+            DataManager dm = YCE14Utility.GetDataManager();
+            Page(mainFrame, "FormUsableChannelsCHGroup1");
+            mainFrame.ChannelEditGroup = 1;
+            mainFrame.ChannelIndex = -1;
+            mainFrame.ChannelEditMode = false;
+            Form edit = Page(mainFrame, "FormChannelEdit");
+            Field<ComboBox>(edit, "comboChannelEditBaseCHNo").SelectedIndex = 16;
+            Call(edit, "buttonChannelEditSave_Click");
+
+            ChannelData saved = dm.GetChannelData(1, 0, true);
+            Assert.True(Convert.ToBoolean(saved.Enable));
+            Assert.Equal(16, saved.BaseChannelNo);
+
+            dm.SetData(ID.CHG1PresetCH1, 1);
+            dm.DeletePresetChannel(1, 1);
+            dm.DeleteChannelData(1, new System.Collections.Generic.List<int> { 0 });
+            Assert.NotEqual(1, (int)dm.GetData(ID.CHG1PresetCH1));
+            Assert.DoesNotContain(dm.getChannelDataList(1), c => Convert.ToBoolean(c.Enable));
+            mainFrame.Dispose();
+        }
+
+        [Fact]
+        public void RGAndEXPEditRefuseAFrequencyOutsideTheBand()
+        {
+            MainFrame mainFrame = TestProgram.StartMainFrame();
+            DataManager dm = YCE14Utility.GetDataManager();
+            mainFrame.SelectedSubID = dm.GetNewRGChannelDataIndex();
+            Form rg = Page(mainFrame, "FormUsableChannelsRGCHGroupEdit");
+            mainFrame.SelectedSubID = dm.GetNewEXPChannelDataIndex();
+            foreach (Form edit in new[] { rg, Page(mainFrame, "FormEXPChannelsEdit") })
+            {
+                string name = edit.GetType().Name;
+                string prefix = name.StartsWith("FormEXP") ? "EXPChannels" : "RGChannels";
+                Field<Control>(edit, "chDispTextBox" + prefix + "CHDisp1").Text = "A";
+                Control rx = Field<Control>(edit, "frequencyTextBox" + prefix + "EditRXFrequency");
+                MethodInfo createData = edit.GetType().GetMethod("createData", BindingFlags.NonPublic | BindingFlags.Instance);
+                object[] args = { null };
+
+                rx.Text = "1700000";
+                Assert.False((bool)createData.Invoke(edit, args));
+                rx.Text = "1570250";
+                Assert.True((bool)createData.Invoke(edit, args));
+            }
+            mainFrame.Dispose();
+        }
+
+        [Fact]
+        public void EnabledWeatherChannelLandsInTheImage()
+        {
+            DataManager dm = TestProgram.Load();
+            WeatherChannelData wx = dm.GetWeatherChannelData(3, true);
+            wx.Enable = 1;
+            wx.SCANMemory = 1;
+            dm.SetWeatherChannelData(wx);
+
+            var reopened = new DataManager();
+            reopened.SetMemory(0, dm.BinaryData);
+            WeatherChannelData back = reopened.GetWeatherChannelData(3, true);
+            Assert.Equal(1, back.Enable);
+            Assert.Equal(1, back.SCANMemory);
+            Assert.Equal(0, reopened.GetWeatherChannelData(2, true).Enable);
+        }
+    }
+}
