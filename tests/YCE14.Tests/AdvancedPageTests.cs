@@ -86,6 +86,19 @@ namespace GARVOVIA.Tests
         }
 
         [Fact]
+        public void AdvancedDSCSetupCombosLandInTheCallTypeByte()
+        {
+            MainFrame mainFrame = TestProgram.StartMainFrame();
+            Form page = Page(mainFrame, "FormAdvancedDSCSetup");
+            Field<ComboBox>(page, "comboBoxAdvancedSetupAllShipsCallDistressEnable").SelectedItem = Enum.GetName(typeof(YCE14Utility.ALLShipsCallDistressEnable), 1);
+            Field<ComboBox>(page, "comboBoxAdvancedSetupAllShipsCallDistressPower").SelectedItem = Enum.GetName(typeof(YCE14Utility.ALLShipsCallDistressPower), 1);
+
+            // Byte 110 holds the All Ships call: enable bits 7-4, power bits 3-0, Distress first.
+            Assert.Equal(0x88, YCE14Utility.GetDataManager().BinaryData[110]);
+            mainFrame.Dispose();
+        }
+
+        [Fact]
         public void RGAndEXPEditRefuseAFrequencyOutsideTheBand()
         {
             MainFrame mainFrame = TestProgram.StartMainFrame();
