@@ -600,8 +600,8 @@ namespace GARVOVIA
             else
             {
                 // When the write form cannot start, afterWrite(false) is called directly. This
-                // restores the saved code and lowers the registration count just as a failed write
-                // would, before the warning is shown.
+                // restores the saved code and lowers the unregistration count just as a failed
+                // write would, before the warning is shown.
                 this.afterWrite(false, string.Empty);
                 MessageBox.Show(YCE14Resources.Dialog01_14, YCE14Resources.CaptionATISCodeClear,
                                 MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -623,19 +623,19 @@ namespace GARVOVIA
                 // beforeATISCode is an empty string and that is what gets written.
                 dataManager.SetData(DataManager.DataManagerID.ATISCode, this.beforeATISCode);
 
-                //--登録カウントを取得する
-                int registrationCount = (int)dataManager.GetData(DataManager.DataManagerID.ATISCodeRegistrationCount);
+                //--解除カウントを取得する
+                int unregistrationCount = (int)dataManager.GetData(DataManager.DataManagerID.ATISCodeUnregistrationCount);
 
-                // The registration count never goes below zero. A stored count of 0 is saved again
-                // unchanged.
-                if (registrationCount > 0)
+                // Takes back the unregistration that afterRead counted. The count never goes below
+                // zero. A stored count of 0 is saved again unchanged.
+                if (unregistrationCount > 0)
                 {
-                    //--登録カウントを１減産させる
-                    registrationCount--;
+                    //--解除カウントを１減産させる
+                    unregistrationCount--;
                 }
 
-                //--登録カウントを保存する
-                dataManager.SetData(DataManager.DataManagerID.ATISCodeRegistrationCount, registrationCount);
+                //--解除カウントを保存する
+                dataManager.SetData(DataManager.DataManagerID.ATISCodeUnregistrationCount, unregistrationCount);
             }
             // The saved code is reset after every write result, whether it succeeded or failed, so
             // a later clear never restores a stale value.

@@ -743,9 +743,10 @@ namespace GARVOVIA
             if (_afterMethod != null)
             {
                 // This text is passed even on success, because e.Result is null then. Callers
-                // should decide by the bool result.
+                // should decide by the bool result. e.Result throws once the worker was cancelled,
+                // so it is read only when it was not.
                 string message = YCE14Resources.Dialog01_22;
-                if (e.Result != null)
+                if (!e.Cancelled && e.Result != null)
                 {
                     message = (string)e.Result;
                 }

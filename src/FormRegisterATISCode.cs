@@ -77,8 +77,10 @@ namespace GARVOVIA
         /// <param name="e"></param>
         private void buttonRegisterATISCodeNo_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            // Closed before it is disposed: Mono enables the windows that ShowDialog disabled
+            // only when the dialog's FormClosed runs, which a disposed form never raises.
             this.Close();
+            this.Dispose();
         }
 
         /// <summary>
@@ -88,8 +90,10 @@ namespace GARVOVIA
         /// <param name="e"></param>
         private void buttonRegisterATISCodeOk_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            // Closed before it is disposed: Mono enables the windows that ShowDialog disabled
+            // only when the dialog's FormClosed runs, which a disposed form never raises.
             this.Close();
+            this.Dispose();
         }
 
         /// <summary>

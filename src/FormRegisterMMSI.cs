@@ -73,14 +73,18 @@ namespace GARVOVIA
 
         private void buttonRegisterMMSINo_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            // Closed before it is disposed: Mono enables the windows that ShowDialog disabled
+            // only when the dialog's FormClosed runs, which a disposed form never raises.
             this.Close();
+            this.Dispose();
         }
 
         private void buttonRegisterMMSIOk_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            // Closed before it is disposed: Mono enables the windows that ShowDialog disabled
+            // only when the dialog's FormClosed runs, which a disposed form never raises.
             this.Close();
+            this.Dispose();
         }
 
         /// <summary>

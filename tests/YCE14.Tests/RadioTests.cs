@@ -1,0 +1,126 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace GARVOVIA.Tests
+{
+    /// <summary>
+    /// The read and program jobs through FormReadFromRadio / FormProgramToRadio and SerialManager,
+    /// against the stand-in radio on the pseudo-terminal /dev/ttyUSB8. The test process needs
+    /// libptyioctl.so preloaded (see README), or SerialPort cannot open the link.
+    /// </summary>
+    public class RadioTests : IDisposable
+    {
+        private const string Link = "/dev/ttyUSB8";
+        private readonly string image = Path.GetTempFileName();
+        private readonly object port = YCE14Utility.GetRegistoryData(YCE14Utility.RegistoryDataType.COMPort);
+        private Process socat;
+
+        /// <summary>
+        /// Serves a copy of the template, with group name 1 set to "TEST", on the link.
+        /// </summary>
+        private void StartRadio(string template = "USA_515.ini")
+        {
+            byte[] memory = File.ReadAllBytes(Path.Combine(TestProgram.Dir, template));
+            Encoding.ASCII.GetBytes("TEST").CopyTo(memory, 83);
+            File.WriteAllBytes(image, memory);
+
+            string repo = TestProgram.Dir;
+            while (!Directory.Exists(Path.Combine(repo, "stubs"))) { repo = Path.GetDirectoryName(repo); }
+            string exe = Path.Combine(repo, "stubs/RadioStandIn/bin/Debug/net48/RadioStandIn.exe");
+            File.Delete(Link);
+            socat = Process.Start(new ProcessStartInfo("socat",
+                $"PTY,link={Link},raw,echo=0 \"EXEC:mono {exe} {image}\"") { UseShellExecute = false });
+            for (int i = 0; i < 100 && !File.Exists(Link); i++) { Thread.Sleep(50); }
+            Assert.True(File.Exists(Link), "socat made no link");
+            YCE14Utility.SetRegistoryData(YCE14Utility.RegistoryDataType.COMPort, Link);
+        }
+
+        public void Dispose()
+        {
+            // Killed socat leaves its link behind; it goes too, so no later start finds it.
+            if (socat != null && !socat.HasExited) { socat.Kill(); socat.WaitForExit(); }
+            File.Delete(Link);
+            File.Delete(image);
+            YCE14Utility.SetRegistoryData(YCE14Utility.RegistoryDataType.COMPort, port);
+        }
+
+        /// <summary>
+        /// Runs the worker method that the form's Start button starts (job = "ReadFromRadio" or
+        /// "ProgramToRadio") on this thread, with the progress bar set as the start method sets
+        /// it, then closes the link as the form's FormClosing does. Returns the message the worker
+        /// ended with (null when it succeeded); no message box is shown.
+        /// </summary>
+        private static object RunWorker(Form form, string job)
+        {
+            const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            var bgWorker = (BackgroundWorker)form.GetType().GetField("backgroundWorker" + job, flags).GetValue(form);
+            bgWorker.WorkerReportsProgress = true;
+            ((ProgressBar)form.GetType().GetField("progressBar" + job, flags).GetValue(form)).Maximum = YCE14Utility.MemoryMapSize;
+            var e = new DoWorkEventArgs(YCE14Utility.MemoryMapSize);
+            form.GetType().GetMethod("backgroundWorker" + job + "_DoWork", flags).Invoke(form, new object[] { bgWorker, e });
+            form.GetType().GetMethod("Form" + job + "_FormClosing", flags).Invoke(form, new object[] { null, null });
+            form.Dispose();
+            Assert.False(e.Cancel);
+            return e.Result;
+        }
+
+        [Fact]
+        public void ReadFromRadioBringsTheRadiosImage()
+        {
+            TestProgram.Load();
+            StartRadio();
+            var form = new FormReadFromRadio();
+            Assert.True(form.Init(false));
+            Assert.Null(RunWorker(form, "ReadFromRadio"));
+            Assert.Equal(File.ReadAllBytes(image), form.GetDataManager().BinaryData);
+        }
+
+        [Fact]
+        public void ProgramToRadioWritesTheWriteAreas()
+        {
+            DataManager program = TestProgram.Load();
+            program.SetData(DataManager.DataManagerID.CHG2GroupName, "ABCD");
+            StartRadio();
+            var form = new FormProgramToRadio();
+            Assert.True(form.Init(false, false));
+            Assert.Null(RunWorker(form, "ProgramToRadio"));
+
+            byte[] radio = File.ReadAllBytes(image);
+            Assert.Equal("ABCD", Encoding.ASCII.GetString(radio, 87, 4));
+            foreach (WriteArea area in YCE14Utility.WriteAreaTable)
+            {
+                for (int i = area.Position; i < area.Position + area.Size; i++)
+                {
+                    Assert.True(program.BinaryData[i] == radio[i], "byte " + i);
+                }
+            }
+        }
+
+        [Fact]
+        public void WithNoPortBothJobsFailAndChangeNothing()
+        {
+            DataManager program = TestProgram.Load();
+            byte[] before = (byte[])program.BinaryData.Clone();
+            StartRadio();
+            byte[] radio = File.ReadAllBytes(image);
+            YCE14Utility.SetRegistoryData(YCE14Utility.RegistoryDataType.COMPort, string.Empty);
+
+            var read = new FormReadFromRadio(YCE14Utility.ReadMode.ALL, program);
+            Assert.False(read.Init(false));
+            read.Dispose();
+            var write = new FormProgramToRadio();
+            Assert.False(write.Init(false, false));
+            write.Dispose();
+
+            Assert.Equal(before, program.BinaryData);
+            Assert.Equal(radio, File.ReadAllBytes(image));
+        }
+    }
+}
