@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -52,9 +53,10 @@ namespace GARVOVIA
             }
 
             //自局送信電力
-            columnUsableChannelsCHGroup1PO.DisplayMember = "Value";
-            columnUsableChannelsCHGroup1PO.ValueMember = "Key";
-            columnUsableChannelsCHGroup1PO.DataSource = new BindingSource(_PoDictionary, null);
+            // The cells hold the TXPO texts: Mono's combo cells do not map a DisplayMember to a ValueMember.
+            columnUsableChannelsCHGroup1PO.Items.AddRange(_PoDictionary.Values.ToArray());
+            // Mono's grid would first ask for a BindingContext while starting a combo edit, and end that edit.
+            BindingContext = new BindingContext();
 
             columnUsableChannelsCHGroup1PUP.Items.AddRange(Enum.GetNames(typeof(YCE14Utility.PUP)));
 
@@ -161,13 +163,13 @@ namespace GARVOVIA
                     // PO
                     if (_PoDictionary.ContainsKey(item.TXPO))
                     {
-                        row.Cells[this.columnUsableChannelsCHGroup1PO.Index].Value = item.TXPO;
+                        row.Cells[this.columnUsableChannelsCHGroup1PO.Index].Value = _PoDictionary[item.TXPO];
                     }
                     else
                     {
                         if (item.TXPO == YCE14Utility.TXPO_LOW_PUP_VALUE)
                         {
-                            row.Cells[this.columnUsableChannelsCHGroup1PO.Index].Value = YCE14Utility.TXPO_LOW_VALUE;
+                            row.Cells[this.columnUsableChannelsCHGroup1PO.Index].Value = _PoDictionary[YCE14Utility.TXPO_LOW_VALUE];
                         }
                     }
 
@@ -318,7 +320,7 @@ namespace GARVOVIA
             {
                 // 自局送信電力
 
-                int po = Convert.ToInt32(this.dataGridViewUsableChannelsCHGroup1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                int po = _PoDictionary.First(p => p.Value == (string)this.dataGridViewUsableChannelsCHGroup1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value).Key;
                 int index = Convert.ToInt32(this.dataGridViewUsableChannelsCHGroup1.Rows[e.RowIndex].Cells[this.columnUsableChannelsCHGroup1Index.Index].Value);
                 ChannelData data = dm.GetChannelData(1, index, true);
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -40,7 +41,7 @@ namespace GARVOVIA
             InitializeComponent();
 
             // Power levels with empty display text are left out, so the PO combo offers only named
-            // levels. The combo stores the numeric key and shows the text.
+            // levels. The cells hold the texts: Mono's combo cells do not map a DisplayMember to a ValueMember.
             _PoDictionary = new System.Collections.Generic.Dictionary<int, string>();
             foreach (var e in YCE14Utility.TXPO)
             {
@@ -49,9 +50,9 @@ namespace GARVOVIA
                     _PoDictionary.Add(e.Key, e.Value);
                 }
             }
-            this.columnUsableChannelsCHGroup2PO.DisplayMember = "Value";
-            this.columnUsableChannelsCHGroup2PO.ValueMember = "Key";
-            this.columnUsableChannelsCHGroup2PO.DataSource = new BindingSource(_PoDictionary, null);
+            this.columnUsableChannelsCHGroup2PO.Items.AddRange(_PoDictionary.Values.ToArray());
+            // Mono's grid would first ask for a BindingContext while starting a combo edit, and end that edit.
+            this.BindingContext = new BindingContext();
             this.columnUsableChannelsCHGroup2PUP.Items.AddRange(Enum.GetNames(typeof(YCE14Utility.PUP)));
 
             DataManager manager = YCE14Utility.GetDataManager();
@@ -164,11 +165,11 @@ namespace GARVOVIA
                     // other unlisted value leaves the cell empty.
                     if (_PoDictionary.ContainsKey(chData.TXPO))
                     {
-                        dataGridRow.Cells[this.columnUsableChannelsCHGroup2PO.Index].Value = chData.TXPO;
+                        dataGridRow.Cells[this.columnUsableChannelsCHGroup2PO.Index].Value = _PoDictionary[chData.TXPO];
                     }
                     else if (chData.TXPO == YCE14Utility.TXPO_LOW_PUP_VALUE)
                     {
-                        dataGridRow.Cells[this.columnUsableChannelsCHGroup2PO.Index].Value = YCE14Utility.TXPO_LOW_VALUE;
+                        dataGridRow.Cells[this.columnUsableChannelsCHGroup2PO.Index].Value = _PoDictionary[YCE14Utility.TXPO_LOW_VALUE];
                     }
 
                     // P-UP only applies to the LOW level. For OFF and HI the cell is locked and
@@ -324,12 +325,11 @@ namespace GARVOVIA
 
             DataManager manager = YCE14Utility.GetDataManager();
 
-            // The PO combo value is the dictionary key, so it casts straight to int and is stored
-            // as the new TXPO byte.
+            // The PO combo value is the dictionary text, whose key is stored as the new TXPO byte.
             if (e.ColumnIndex == this.columnUsableChannelsCHGroup2PO.Index)
             {// 出力（W）欄が変更された
 
-                int power = (int)this.dataGridViewUsableChannelsCHGroup2.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                int power = _PoDictionary.First(p => p.Value == (string)this.dataGridViewUsableChannelsCHGroup2.Rows[e.RowIndex].Cells[e.ColumnIndex].Value).Key;
                 int index = Convert.ToInt32(this.dataGridViewUsableChannelsCHGroup2.Rows[e.RowIndex].Cells[this.columnUsableChannelsCHGroup2Index.Index].Value);
 
                 ChannelData chData = manager.GetChannelData(2, index, true);

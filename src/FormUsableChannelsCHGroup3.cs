@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace GARVOVIA
@@ -46,10 +47,10 @@ namespace GARVOVIA
                     this._PoDictionary.Add(c.Key, c.Value);
                 }
             }
-            this.columnUsableChannelsCHGroup3PO.DisplayMember = "Value";
-            this.columnUsableChannelsCHGroup3PO.ValueMember = "Key";
-            this.columnUsableChannelsCHGroup3PO.DataSource
-                = new BindingSource(this._PoDictionary, null);
+            // The cells hold the texts: Mono's combo cells do not map a DisplayMember to a ValueMember.
+            this.columnUsableChannelsCHGroup3PO.Items.AddRange(this._PoDictionary.Values.ToArray());
+            // Mono's grid would first ask for a BindingContext while starting a combo edit, and end that edit.
+            this.BindingContext = new BindingContext();
 
             // PUPの初期化
             this.columnUsableChannelsCHGroup3PUP.Items
@@ -162,13 +163,13 @@ namespace GARVOVIA
                         // as plain low. The PUP column then shows ON for it.
                         if (this._PoDictionary.ContainsKey(chData.TXPO))
                         {
-                            row.Cells[this.columnUsableChannelsCHGroup3PO.Index].Value = chData.TXPO;
+                            row.Cells[this.columnUsableChannelsCHGroup3PO.Index].Value = this._PoDictionary[chData.TXPO];
                         }
                         else
                         {
                             if (chData.TXPO == YCE14Utility.TXPO_LOW_PUP_VALUE)
                             {
-                                row.Cells[this.columnUsableChannelsCHGroup3PO.Index].Value = YCE14Utility.TXPO_LOW_VALUE;
+                                row.Cells[this.columnUsableChannelsCHGroup3PO.Index].Value = this._PoDictionary[YCE14Utility.TXPO_LOW_VALUE];
                             }
                         }
                         // The PUP cell is editable only for low-power channels. For off or high
@@ -304,9 +305,8 @@ namespace GARVOVIA
 
             if (e.ColumnIndex == this.columnUsableChannelsCHGroup3PO.Index)
             {
-                // The PO combo is bound with Key as its ValueMember, so the cell holds the int
-                // key, not the display text.
-                int po = (int)this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                // The cell holds the display text; its dictionary key is the TXPO value.
+                int po = this._PoDictionary.First(p => p.Value == (string)this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[e.ColumnIndex].Value).Key;
                 int value = Convert.ToInt32(this.dataGridViewUsableChannelsCHGroup3.Rows[e.RowIndex].Cells[this.columnUsableChannelsCHGroup3Index.Index].Value);
                 // The channel is looked up by the hidden data index, not by the grid row index.
                 ChannelData c = m.GetChannelData((int)YCE14Utility.ChannelGroup.CHGroup3, value, true);

@@ -86,6 +86,26 @@ namespace GARVOVIA.Tests
         }
 
         [Fact]
+        public void PowerPickedInTheGroupGridLandsInTheChannel()
+        {
+            MainFrame mainFrame = TestProgram.StartMainFrame();
+            DataManager dm = YCE14Utility.GetDataManager();
+            ChannelData channel = dm.GetChannelData(1, 0, true);
+            channel.Enable = 1;
+            channel.TXPO = YCE14Utility.TXPO_HI_VALUE;
+            dm.SetChannelData(1, channel);
+            Form page = Page(mainFrame, "FormUsableChannelsCHGroup1");
+            page.Refresh();
+            DataGridViewCell po = Field<DataGridView>(page, "dataGridViewUsableChannelsCHGroup1")
+                .Rows[0].Cells[Field<DataGridViewColumn>(page, "columnUsableChannelsCHGroup1PO").Index];
+            Assert.Equal("HI", po.FormattedValue);
+
+            po.Value = "LOW"; // what the grid commits when LOW is picked in the cell's drop-down
+            Assert.Equal(YCE14Utility.TXPO_LOW_VALUE, dm.GetChannelData(1, 0, true).TXPO);
+            mainFrame.Dispose();
+        }
+
+        [Fact]
         public void AdvancedDSCSetupCombosLandInTheCallTypeByte()
         {
             MainFrame mainFrame = TestProgram.StartMainFrame();
