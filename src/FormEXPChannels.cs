@@ -25,9 +25,14 @@ namespace GARVOVIA {
             // and write the same values back.
             _Initializing = true;
 
-            // Without this, the screen drawing is not refreshed
-            Visible = false;
-            Visible = true;
+            // Only a page on show is hidden and shown again: Mono also refreshes the hidden pages
+            // when a dialog disables the main window, and showing them would cover the page on show.
+            if (Visible)
+            {
+                // Without this, the screen drawing is not refreshed
+                Visible = false;
+                Visible = true;
+            }
 
             DataManager dataManager = YCE14Utility.GetDataManager();
 

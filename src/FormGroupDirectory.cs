@@ -30,10 +30,15 @@ namespace GARVOVIA
             // 強制的にダイアログを閉じる
             // ※ダイアログを呼び出した場合はメインフォームが非アクティブになるため、
             //    FormGroupDirectoryフォームを一度非表示にしてから再度アクティブにして再描画する。
-            Visible = false;
-            // Hiding and then showing the form again brings it back in front after a dialog has
-            // made the main form inactive.
-            Visible = true;
+            // Only a page on show is hidden and shown again: Mono also refreshes the hidden pages
+            // when a dialog disables the main window, and showing them would cover the page on show.
+            if (Visible)
+            {
+                Visible = false;
+                // Hiding and then showing the form again brings it back in front after a dialog has
+                // made the main form inactive.
+                Visible = true;
+            }
 
             // データの再読み込み
             DataManager dataManager = YCE14Utility.GetDataManager();

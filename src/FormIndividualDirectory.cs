@@ -38,8 +38,13 @@ namespace GARVOVIA
         {
             // Toggling Visible off and on forces the form to be shown again, because during
             // repeated updates it can otherwise stop being displayed.
-            this.Visible = false;
-            this.Visible = true;    // 随時更新の際に表示されなくなることがあるため
+            // Only a page on show is hidden and shown again: Mono also refreshes the hidden pages
+            // when a dialog disables the main window, and showing them would cover the page on show.
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;    // 随時更新の際に表示されなくなることがあるため
+            }
 
             // データ取得
             DataManager dataManager = YCE14Utility.GetDataManager();

@@ -57,8 +57,14 @@ namespace GARVOVIA
             this._Initializing = true;
             // Hiding and reshowing the form before the rebuild is kept in this order; it runs
             // before the data is reloaded.
-            this.Visible = false;
-            this.Visible = true;
+            // Only a page on show is hidden and shown again. Mono also refreshes the hidden pages
+            // whenever a dialog disables the main window, and showing them would cover the page
+            // on show.
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             DataManager dataManager = YCE14Utility.GetDataManager();
             List<RXDistressLogData> rxDistressLogDataList = (List<RXDistressLogData>)dataManager.GetData(DataManager.DataManagerID.RXDistressLogs);

@@ -49,8 +49,14 @@ namespace GARVOVIA
             this._Initializing = true;
 
             // Reset
-            this.Visible = false;
-            this.Visible = true;
+            // Only a page on show is hidden and shown again. Mono also refreshes the hidden pages
+            // whenever a dialog disables the main window, and showing them would cover the page
+            // on show.
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             // Get data
             DataManager dataManager = YCE14Utility.GetDataManager();

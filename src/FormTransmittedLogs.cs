@@ -42,8 +42,14 @@ namespace GARVOVIA
 			this._Initializing = true;
 
 			// フォーム再表示
-			this.Visible = false;
-			this.Visible = true;
+			// Only a page on show is hidden and shown again. Mono also refreshes the hidden pages
+			// whenever a dialog disables the main window, and showing them would cover the page
+			// on show.
+			if (this.Visible)
+			{
+				this.Visible = false;
+				this.Visible = true;
+			}
 
 			DataManager manager = YCE14Utility.GetDataManager();
 			List<TransmittedLogData> transmittedLogDataList = (List<TransmittedLogData>)manager.GetData(DataManager.DataManagerID.TransmittedLogs);

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
@@ -121,6 +123,66 @@ namespace GARVOVIA.Tests
 
             Assert.Equal(before, program.BinaryData);
             Assert.Equal(radio, File.ReadAllBytes(image));
+        }
+
+        private static Form Page(MainFrame mainFrame, string name)
+        {
+            mainFrame.UpdateDisplay(name);
+            return ((Dictionary<string, Form>)typeof(MainFrame).GetField("_CreateForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mainFrame))[name];
+        }
+
+        [Fact]
+        public void ClearAllDscDataWritesTheTemplateUnderItsMaskAndNothingElse()
+        {
+            MainFrame mainFrame = TestProgram.StartMainFrame();
+            // An individual directory entry and a transmitted log in the loaded data.
+            YCE14Utility.GetDataManager().SetMemory(2048, new byte[] { 0x36, 0x61, 0x23, 0x45, 0x60 });
+            YCE14Utility.GetDataManager().SetMemory(4000, new byte[] { 0x00, 0x01, 0x24, 0x03, 0x15 });
+            StartRadio();
+            byte[] before = File.ReadAllBytes(image);
+            Form page = Page(mainFrame, "FormAdvancedDSCSetup");
+
+            // As the page's reset joins them: read the model codes, reset from the template, write.
+            var read = new FormReadFromRadio(YCE14Utility.ReadMode.Reset, YCE14Utility.GetDataManager());
+            Assert.True(read.Init(false));
+            Assert.Null(RunWorker(read, "ReadFromRadio"));
+            Assert.True((bool)page.GetType().GetMethod("resetDataManager", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(page, new object[] { YCE14Utility.RESET_MODE.ALL_DSC_DATA, read.GetDataManager().CurrentDestination }));
+            var write = new FormProgramToRadio(YCE14Utility.WriteMode.ClearAllDscData);
+            Assert.True(write.Init(false, true));
+            Assert.Null(RunWorker(write, "ProgramToRadio"));
+
+            byte[] template = File.ReadAllBytes(Path.Combine(TestProgram.Dir, "USA_515.ini"));
+            byte[] radio = File.ReadAllBytes(image);
+            Assert.Equal(Enumerable.Range(0, radio.Length).Select(i => YCE14Resources.AllDscClear[i] != 0 ? template[i] : before[i]), radio);
+            mainFrame.Dispose();
+        }
+
+        [Fact]
+        public void DeletingATransmittedLogWritesTheRemainingLogToTheRadio()
+        {
+            MainFrame mainFrame = TestProgram.StartMainFrame();
+            DataManager dm = YCE14Utility.GetDataManager();
+            // Three records as DataManager.2.cs decodes them, told apart by the called MMSI.
+            Func<int, byte[]> record = n => Enumerable.Range(0, 32).Select(j => Convert.ToByte(
+                ("ff0124031510302036612345" + n + "0000026ff0016" + new string('f', 24) + "17").Substring(j * 2, 2), 16)).ToArray();
+            for (int i = 0; i < 3; i++) { dm.SetMemory(4000 + 32 * i, record(i)); }
+            StartRadio();
+            mainFrame.Show();
+            Form page = Page(mainFrame, "FormTransmittedLogs");
+
+            // As the DELETE button joins them once confirmed: delete the second, write the log area.
+            dm.DeleteTransmittedLogData(new List<int> { 1 });
+            var write = new FormProgramToRadio(YCE14Utility.WriteMode.TransmittedLogs);
+            Assert.True(write.Init(false, true));
+            Assert.Null(RunWorker(write, "ProgramToRadio"));
+            Assert.Equal(record(0).Concat(record(2)).Concat(Enumerable.Repeat((byte)0xff, 896)), File.ReadAllBytes(image).Skip(4000).Take(960));
+
+            // Under Mono a dialog makes every page refresh; a hidden log page must stay hidden.
+            Page(mainFrame, "FormConfiguration");
+            page.Refresh();
+            Assert.False(page.Visible);
+            mainFrame.Dispose();
         }
     }
 }
