@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static GARVOVIA.Tests.TestProgram;
 using ID = GARVOVIA.DataManager.DataManagerID;
 
 namespace GARVOVIA.Tests
@@ -9,22 +10,6 @@ namespace GARVOVIA.Tests
     /// <summary>The Advanced pages, each through its form hosted in MainFrame as the tree shows it.</summary>
     public class AdvancedPageTests
     {
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Call(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
-        private static Form Page(MainFrame mainFrame, string name)
-        {
-            mainFrame.UpdateDisplay(name);
-            return Field<System.Collections.Generic.Dictionary<string, Form>>(mainFrame, "_CreateForm")[name];
-        }
-
         private static bool HasNode(MainFrame mainFrame, string name)
         {
             return Field<TreeView>(mainFrame, "treeViewStart").Nodes.Find(name, true).Length > 0;
@@ -71,7 +56,7 @@ namespace GARVOVIA.Tests
             mainFrame.ChannelEditMode = false;
             Form edit = Page(mainFrame, "FormChannelEdit");
             Field<ComboBox>(edit, "comboChannelEditBaseCHNo").SelectedIndex = 16;
-            Call(edit, "buttonChannelEditSave_Click");
+            Call(edit, "buttonChannelEditSave_Click", null, EventArgs.Empty);
 
             ChannelData saved = dm.GetChannelData(1, 0, true);
             Assert.True(Convert.ToBoolean(saved.Enable));

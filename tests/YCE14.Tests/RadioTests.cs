@@ -9,6 +9,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using static GARVOVIA.Tests.TestProgram;
 
 namespace GARVOVIA.Tests
 {
@@ -123,12 +124,6 @@ namespace GARVOVIA.Tests
 
             Assert.Equal(before, program.BinaryData);
             Assert.Equal(radio, File.ReadAllBytes(image));
-        }
-
-        private static Form Page(MainFrame mainFrame, string name)
-        {
-            mainFrame.UpdateDisplay(name);
-            return ((Dictionary<string, Form>)typeof(MainFrame).GetField("_CreateForm", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mainFrame))[name];
         }
 
         [Fact]

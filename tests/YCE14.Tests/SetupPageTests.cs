@@ -1,31 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static GARVOVIA.Tests.TestProgram;
 
 namespace GARVOVIA.Tests
 {
     /// <summary>The Setup Menu and DSC Logs pages, each through its form hosted in MainFrame as the tree shows it.</summary>
     public class SetupPageTests
     {
-        private static T Field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static object Call(object form, string method, params object[] args)
-        {
-            return form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-        }
-
-        private static Form Page(MainFrame mainFrame, string name)
-        {
-            mainFrame.UpdateDisplay(name);
-            return Field<Dictionary<string, Form>>(mainFrame, "_CreateForm")[name];
-        }
-
         private static void AddIndividual(MainFrame mainFrame, Form list, string name, string mmsi)
         {
             Call(list, "buttonIndividualDirectoryNEW_Click", null, EventArgs.Empty);

@@ -1,8 +1,8 @@
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static GARVOVIA.Tests.TestProgram;
 
 namespace GARVOVIA.Tests
 {
@@ -22,10 +22,10 @@ namespace GARVOVIA.Tests
         {
             using (MainFrame mainFrame = TestProgram.StartMainFrame())
             {
-                var tree = (TreeView)field(mainFrame, "treeViewStart");
+                var tree = Field<TreeView>(mainFrame, "treeViewStart");
                 Assert.Equal(new[] { YCE14Resources.Menu01, YCE14Resources.Menu02, YCE14Resources.Menu04, YCE14Resources.Menu05 },
                     tree.Nodes.Cast<TreeNode>().Select(n => n.Name));
-                var region = (ToolStripMenuItem)field(mainFrame, "toolStripMenuItemDestination");
+                var region = Field<ToolStripMenuItem>(mainFrame, "toolStripMenuItemDestination");
                 Assert.Equal(new[] { "EU", "EXP", "USA" }, region.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text).OrderBy(t => t));
             }
         }
@@ -41,11 +41,6 @@ namespace GARVOVIA.Tests
             // checkModel compares header and footer, so the first model entry (position 0) fails.
             Assert.False(dataManager.CheckMemory(out uint errCode));
             Assert.Equal(0x80000000u, errCode);
-        }
-
-        private static object field(object owner, string name)
-        {
-            return owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
     }
 }

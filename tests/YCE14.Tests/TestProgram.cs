@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Windows.Forms;
 
 namespace GARVOVIA.Tests
 {
@@ -54,6 +55,25 @@ namespace GARVOVIA.Tests
             YCE14Utility.MainObject = mainFrame;
             mainFrame.Initialize();
             return mainFrame;
+        }
+
+        /// <summary>A private field of a form or of the main window.</summary>
+        internal static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        /// <summary>Runs a private method, such as the handler a button raises.</summary>
+        internal static object Call(object owner, string method, params object[] args)
+        {
+            return owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+        }
+
+        /// <summary>Shows a page in the main window as a tree node does, and returns it.</summary>
+        internal static Form Page(MainFrame mainFrame, string name)
+        {
+            mainFrame.UpdateDisplay(name);
+            return Field<Dictionary<string, Form>>(mainFrame, "_CreateForm")[name];
         }
     }
 }
