@@ -155,29 +155,20 @@ namespace GARVOVIA
         }
 
         /// <summary>
-        /// Stores a setting. Numbers (PrintOption is passed as uint) are stored as DWORD, so they
-        /// read back as int; everything else is stored as a string. Null removes the value.
+        /// Stores a setting. PrintOption is passed as uint and stored as DWORD, so it reads back as
+        /// int; everything else is stored as a string.
         /// </summary>
         public static void SetRegistoryData(RegistoryDataType type, object value)
         {
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(RegistryKeyPath))
             {
-                string name = type.ToString();
-                if (value == null)
+                if (value is uint)
                 {
-                    key.DeleteValue(name, false);
-                }
-                else if (value is uint)
-                {
-                    key.SetValue(name, unchecked((int)(uint)value), RegistryValueKind.DWord);
-                }
-                else if (value is int)
-                {
-                    key.SetValue(name, (int)value, RegistryValueKind.DWord);
+                    key.SetValue(type.ToString(), unchecked((int)(uint)value), RegistryValueKind.DWord);
                 }
                 else
                 {
-                    key.SetValue(name, value.ToString(), RegistryValueKind.String);
+                    key.SetValue(type.ToString(), value.ToString(), RegistryValueKind.String);
                 }
             }
         }
