@@ -99,7 +99,7 @@ namespace GARVOVIA.Tests
             }
             finally
             {
-                YCE14Utility.SetRegistoryData(Reg.PrintOption, old);
+                TestProgram.RestoreRegistry(Reg.PrintOption, old);
             }
         }
 

@@ -51,7 +51,7 @@ namespace GARVOVIA.Tests
             if (socat != null && !socat.HasExited) { socat.Kill(); socat.WaitForExit(); }
             File.Delete(Link);
             File.Delete(image);
-            YCE14Utility.SetRegistoryData(YCE14Utility.RegistoryDataType.COMPort, port);
+            RestoreRegistry(YCE14Utility.RegistoryDataType.COMPort, port);
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Win32;
 
 namespace GARVOVIA.Tests
 {
@@ -55,6 +56,22 @@ namespace GARVOVIA.Tests
             YCE14Utility.MainObject = mainFrame;
             mainFrame.Initialize();
             return mainFrame;
+        }
+
+        /// <summary>Puts back a registry setting that a test changed, or removes it if it was not set.</summary>
+        internal static void RestoreRegistry(YCE14Utility.RegistoryDataType type, object old)
+        {
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\YCE14"))
+            {
+                if (old == null)
+                {
+                    key.DeleteValue(type.ToString(), false);
+                }
+                else
+                {
+                    key.SetValue(type.ToString(), old);
+                }
+            }
         }
 
         /// <summary>A private field of a form or of the main window.</summary>

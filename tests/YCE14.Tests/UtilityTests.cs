@@ -21,8 +21,8 @@ namespace GARVOVIA.Tests
             }
             finally
             {
-                YCE14Utility.SetRegistoryData(Type.PrintOption, oldPrint);
-                YCE14Utility.SetRegistoryData(Type.COMPort, oldPort);
+                TestProgram.RestoreRegistry(Type.PrintOption, oldPrint);
+                TestProgram.RestoreRegistry(Type.COMPort, oldPort);
             }
         }
 
