@@ -77,9 +77,14 @@ namespace GARVOVIA
         {
             _Initializing = true;
 
-            // Hiding and showing again is done before the grid is rebuilt.
-            Visible = false;
-            Visible = true;
+            // Only a page on show is hidden and shown again: Mono also refreshes the hidden pages
+            // when a dialog disables the main window, and showing them would cover the page on show.
+            if (Visible)
+            {
+                // Hiding and showing again is done before the grid is rebuilt.
+                Visible = false;
+                Visible = true;
+            }
 
             DataManager dm = YCE14Utility.GetDataManager();
             List<ChannelData> max = dm.getChannelDataList(1);

@@ -81,9 +81,14 @@ namespace GARVOVIA
             // again recursively.
             _Initializing = true;
 
-            // 表示更新のためにVisibleを操作する。
-            Visible = false;
-            Visible = true;
+            // Only a page on show is hidden and shown again: Mono also refreshes the hidden pages
+            // when a dialog disables the main window, and showing them would cover the page on show.
+            if (Visible)
+            {
+                // 表示更新のためにVisibleを操作する。
+                Visible = false;
+                Visible = true;
+            }
 
             DataManager manager = YCE14Utility.GetDataManager();
             System.Collections.Generic.List<ChannelData> chDatas = manager.getChannelDataList(2);

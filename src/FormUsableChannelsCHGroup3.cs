@@ -81,8 +81,13 @@ namespace GARVOVIA
             // and would call updateDisplay again.
             this._Initializing = true;
 
-            this.Visible = false;
-            this.Visible = true;
+            // Only a page on show is hidden and shown again: Mono also refreshes the hidden pages
+            // when a dialog disables the main window, and showing them would cover the page on show.
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             // データを読み込んで表示をその内容に更新
             DataManager m = YCE14Utility.GetDataManager();

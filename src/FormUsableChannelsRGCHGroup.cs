@@ -46,9 +46,14 @@ namespace GARVOVIA
             // reach CellValueChanged.
             this._Initializing = true;
 
-            /* Redraw */
-            this.Visible = false;
-            this.Visible = true;
+            // Only a page on show is hidden and shown again: Mono also refreshes the hidden pages
+            // when a dialog disables the main window, and showing them would cover the page on show.
+            if (this.Visible)
+            {
+                /* Redraw */
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             /* データマネージャーインスタンス生成 */
             DataManager iDataManager = YCE14Utility.GetDataManager();

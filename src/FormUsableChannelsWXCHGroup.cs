@@ -166,9 +166,14 @@ namespace GARVOVIA
         void updateDisplay(int selectedIndex)
         {
             this._Initializing = true;
-            // Hiding and showing the form again forces a full redraw before the rows are rebuilt.
-            this.Visible = false;
-            this.Visible = true;
+            // Only a page on show is hidden and shown again: Mono also refreshes the hidden pages
+            // when a dialog disables the main window, and showing them would cover the page on show.
+            if (this.Visible)
+            {
+                // Hiding and showing the form again forces a full redraw before the rows are rebuilt.
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             DataManager dataManager = YCE14Utility.GetDataManager();
 

@@ -91,6 +91,23 @@ namespace GARVOVIA.Tests
         }
 
         [Fact]
+        public void HiddenChannelGroupPagesStayHiddenWhenRefreshed()
+        {
+            MainFrame mainFrame = TestProgram.StartMainFrame();
+            mainFrame.Show();
+            foreach (string name in new[] { "FormUsableChannelsCHGroup1", "FormUsableChannelsCHGroup2", "FormUsableChannelsCHGroup3",
+                                            "FormUsableChannelsRGCHGroup", "FormUsableChannelsWXCHGroup" })
+            {
+                Form page = Page(mainFrame, name);
+                Page(mainFrame, "FormAdvancedSetup");
+                // Under Mono a dialog makes every page refresh; a hidden page must stay hidden.
+                page.Refresh();
+                Assert.False(page.Visible, name);
+            }
+            mainFrame.Dispose();
+        }
+
+        [Fact]
         public void AdvancedDSCSetupCombosLandInTheCallTypeByte()
         {
             MainFrame mainFrame = TestProgram.StartMainFrame();
