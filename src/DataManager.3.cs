@@ -822,10 +822,23 @@ namespace GARVOVIA
         /// <param name="dataList">Individual directory data list</param>
         internal void SetIndividualDataListWithSort(List<IndividualData> dataList)
         {
-            foreach (IndividualData individualData in dataList)
+            //Set
+            SetIndividualDataList(dataList);
+
+            //Via binary data, take one time of individual list
+            List<IndividualData> individualDataList = getIndividualDataList();
+
+            //Sort by name
+            individualDataList.Sort(individualDataListComparson);
+
+            //Set Index
+            for (int i = 0; i < individualDataList.Count; i++)
             {
-                SetIndividualDataWithSort(individualData);
+                individualDataList[i].Index = i;
             }
+
+            //Write binary data
+            SetIndividualDataList(individualDataList);
         }
 
         /// <summary>
@@ -858,23 +871,7 @@ namespace GARVOVIA
         /// <param name="individualData">Individual data</param>
         internal void SetIndividualDataWithSort(IndividualData individualData)
         {
-            //Set
-            SetIndividualData(individualData);
-
-            //Via binary data, take one time of individual list
-            List<IndividualData> individualDataList = getIndividualDataList();
-
-            //Sort by name
-            individualDataList.Sort(individualDataListComparson);
-
-            //Set Index
-            for (int i = 0; i < individualDataList.Count; i++)
-            {
-                individualDataList[i].Index = i;
-            }
-
-            //Write binary data
-            SetIndividualDataList(individualDataList);
+            SetIndividualDataListWithSort(new List<IndividualData> { individualData });
         }
 
         /// <summary>
@@ -913,10 +910,23 @@ namespace GARVOVIA
         /// <param name="dataList">Group directory data list</param>
         internal void SetGroupDataListWithSort(List<GroupData> dataList)
         {
-            foreach (GroupData groupData in dataList)
+            //Set
+            SetGroupDataList(dataList);
+
+            //Via binary data, take one time of group list
+            List<GroupData> groupDataList = getGroupDataList();
+
+            //Sort by name
+            groupDataList.Sort(groupDataListComparson);
+
+            //Set Index
+            for (int i = 0; i < groupDataList.Count; i++)
             {
-                SetGroupDataWithSort(groupData);
+                groupDataList[i].Index = i;
             }
+
+            //Write binary data
+            SetGroupDataList(groupDataList);
         }
 
         /// <summary>
@@ -949,23 +959,7 @@ namespace GARVOVIA
         /// <param name="groupData">Group data</param>
         internal void SetGroupDataWithSort(GroupData groupData)
         {
-            //Set
-            SetGroupData(groupData);
-
-            //Via binary data, take one time of group list
-            List<GroupData> groupDataList = getGroupDataList();
-
-            //Sort by name
-            groupDataList.Sort(groupDataListComparson);
-
-            //Set Index
-            for (int i = 0; i < groupDataList.Count; i++)
-            {
-                groupDataList[i].Index = i;
-            }
-
-            //Write binary data
-            SetGroupDataList(groupDataList);
+            SetGroupDataListWithSort(new List<GroupData> { groupData });
         }
 
         /// <summary>

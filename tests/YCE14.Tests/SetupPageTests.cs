@@ -47,6 +47,23 @@ namespace GARVOVIA.Tests
         }
 
         [Fact]
+        public void ShowingTheDirectoryPagesKeepsEveryEntryOfAnUnsortedImageInNameOrder()
+        {
+            MainFrame mainFrame = TestProgram.StartMainFrame();
+            DataManager dm = YCE14Utility.GetDataManager();
+            dm.SetGroupData(new GroupData { Index = 0, GroupName = "FLEET A", MMSI = "036611111" });
+            dm.SetGroupData(new GroupData { Index = 1, GroupName = "CLUB B", MMSI = "036622222" });
+            dm.SetIndividualData(new IndividualData { Index = 0, IndividualName = "ZULU", MMSI = "366123456" });
+            dm.SetIndividualData(new IndividualData { Index = 1, IndividualName = "ALPHA", MMSI = "366000001" });
+
+            Page(mainFrame, "FormGroupDirectory");
+            Page(mainFrame, "FormIndividualDirectory");
+            Assert.Equal(new[] { "CLUB B", "FLEET A" }, ((List<GroupData>)dm.GetData(DataManager.DataManagerID.GroupDirectory)).Select(d => d.GroupName));
+            Assert.Equal(new[] { "ALPHA", "ZULU" }, ((List<IndividualData>)dm.GetData(DataManager.DataManagerID.IndividualDirectory)).Select(d => d.IndividualName));
+            mainFrame.Dispose();
+        }
+
+        [Fact]
         public void GroupEditRefusesEmptyNameAndShortMMSIAndTheListStopsNewAtItsMaximum()
         {
             MainFrame mainFrame = TestProgram.StartMainFrame();
