@@ -1991,8 +1991,8 @@ namespace GARVOVIA
 
 				foreach ( ToolStripMenuItem destinationItem in this.toolStripMenuItemDestination.DropDownItems )
 				{
+					oldItem = destinationItem.Checked ? destinationItem : oldItem;
 					destinationItem.Checked = false;
-					oldItem = destinationItem;
 				}
 
 				item.Checked = true;
