@@ -878,7 +878,7 @@ namespace GARVOVIA {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to An MMSI is already registered in the radio. Clear it before registering a new one..
+        ///   Looks up a localized string similar to MMSI already registered. Clear it first..
         /// </summary>
         internal static string Dialog05_02_04 {
             get {
@@ -923,7 +923,7 @@ namespace GARVOVIA {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to An ATIS code is already registered in the radio. Clear it before registering a new one..
+        ///   Looks up a localized string similar to ATIS code already registered. Clear it first..
         /// </summary>
         internal static string Dialog06_02_04 {
             get {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -105,6 +106,21 @@ namespace GARVOVIA.Tests
                 Assert.False(page.Visible, name);
             }
             mainFrame.Dispose();
+        }
+
+        [Fact]
+        public void RegisterDialogsShowTheirAlreadyRegisteredMessageWhole()
+        {
+            // As the Advanced DSC and ATIS pages open them, then as they answer a radio that holds one.
+            foreach (Form dialog in new Form[] { new FormRegisterMMSI(null, false), new FormRegisterATISCode(null, false) })
+            {
+                Call(dialog, dialog is FormRegisterMMSI ? "cancelregisterMMSI" : "cancelregisterATISCode");
+                foreach (Label label in dialog.Controls.OfType<Label>())
+                {
+                    Assert.True(label.Right <= dialog.ClientSize.Width, label.Text);
+                }
+                dialog.Dispose();
+            }
         }
 
         [Fact]
