@@ -646,7 +646,7 @@ namespace GARVOVIA
                     if (data is List<int>)
                     {
                         //Date and time of Route(s) last updated (s) (Sec: times × 10 in seconds )
-                        MemoryMapTableData memData = _MemoryMapTable[DataManagerID.LastWaypoint];
+                        MemoryMapTableData memData = _MemoryMapTable[id];
                         for (int i = 0; i < memData.Size; i++)
                         {
                             setInt(((List<int>)data)[i], memData.MemoryPosition + i, 1);
