@@ -98,6 +98,7 @@ namespace GARVOVIA
                     {
                         // The entry at i+1 is rewritten one slot up, so the next pass of the loop
                         // overwrites what used to be at i+1.
+                        int oldNumber = childWay.Number;
                         childWay.Index = i;
                         SetWaypointData(childWay);
 
@@ -107,7 +108,7 @@ namespace GARVOVIA
                         {
                             for (int count = 0; count < delData.MemberNumberArray.Length; count++)
                             {
-                                if (delData.MemberNumberArray[count] == childWay.Number)
+                                if (delData.MemberNumberArray[count] == oldNumber)
                                 {
                                     delData.MemberNumberArray[count] = childWay.Number;
                                 }
@@ -486,11 +487,11 @@ namespace GARVOVIA
 
                     string dataStr = data.Value.ToString();
                     // The group and preset position are parsed from the enum name, such as
-                    // CHG2PresetCH7. Only one digit is read after "CH", so CH10 parses as 1.
+                    // CHG2PresetCH7. All digits after the last "CH" are read, so CH10 parses as 10.
                     int groupnumIndex = dataStr.IndexOf("CHG") + 3;
                     int groupNum = Convert.ToInt32(dataStr[groupnumIndex].ToString());
                     int channelnumIndex = dataStr.LastIndexOf("CH") + 2;
-                    int chNum = Convert.ToInt32(dataStr[channelnumIndex].ToString());
+                    int chNum = Convert.ToInt32(dataStr.Substring(channelnumIndex));
 
                     // -1 means the group number did not match 1 to 3, and the last-used marker is
                     // left alone.
