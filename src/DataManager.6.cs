@@ -659,7 +659,7 @@ namespace GARVOVIA
                 if( obj is int )
                 {
                     int i = (int)obj;
-                    if (YCE14Utility.WeatherAlert.ContainsKey(i))
+                    if (YCE14Utility.MultiWatch.ContainsKey(i))
                         return true;
                 }
             return false;

@@ -343,14 +343,14 @@ namespace GARVOVIA
             { 1, "30 sec" },
         };
 
-        /// <summary>Weather Alert. Its keys are also the ones accepted for MultiWatch.</summary>
+        /// <summary>Weather Alert.</summary>
         public static readonly Dictionary<int, string> WeatherAlert = new Dictionary<int, string>
         {
             { 0, "OFF" },
             { 1, "ON" },
         };
 
-        /// <summary>Multi Watch; its keys must stay a subset of WeatherAlert's (checkMultiWatch).</summary>
+        /// <summary>Multi Watch.</summary>
         public static readonly Dictionary<int, string> MultiWatch = new Dictionary<int, string>
         {
             { 0, "Dual Watch" },
