@@ -198,7 +198,7 @@ namespace GARVOVIA
                 {
                     DataManager dataManager = YCE14Utility.GetDataManager();
                     dataManager.SetData(DataManager.DataManagerID.ATISCode, this.atisTextBoxAdvancedSetupATISstupATISCode.Text);
-                    int RegistrationCount = (int)dataManager.GetData(DataManager.DataManagerID.ATISCodeUnregistrationCount);
+                    int RegistrationCount = (int)dataManager.GetData(DataManager.DataManagerID.ATISCodeRegistrationCount);
                     dataManager.SetData(DataManager.DataManagerID.ATISCodeRegistrationCount, RegistrationCount);
 
                     errMessage = null;
