@@ -148,9 +148,9 @@ namespace GARVOVIA
             int lastMarineCHGroup = (int)dataManager.GetData(DataManager.DataManagerID.LastMarineCHGroup);
             if (YCE14Utility.LastMarineCHGroup[lastMarineCHGroup].Equals(YCE14Utility.LAST_MARINE_CH_GROUP_GROUP1))
             {
-                if (!this.checkBoxAdvancedSetupGroup3.Checked) 
+                if (!this.checkBoxAdvancedSetupGroup1.Checked) 
                 {
-                    //チャンネルグループ３が利用不可の場合でかつラストマリンチャンネルグループが１の場合は
+                    //チャンネルグループ１が利用不可の場合でかつラストマリンチャンネルグループが１の場合は
                     //目的仕向地に戻す
                     int tmp = 0;
                     // This maps the current destination to a last marine channel group index:
@@ -195,9 +195,9 @@ namespace GARVOVIA
             // 2 constant.
             if (YCE14Utility.LastMarineCHGroup[lastMarineCHGroup].Equals(YCE14Utility.LAST_MARINE_CH_GROUP_GROUP2))
             {
-                if (!this.checkBoxAdvancedSetupGroup3.Checked) 
+                if (!this.checkBoxAdvancedSetupGroup2.Checked) 
                 {
-                    //チャンネルグループ３が利用不可の場合でかつラストマリンチャンネルグループが２の場合は
+                    //チャンネルグループ２が利用不可の場合でかつラストマリンチャンネルグループが２の場合は
                     //目的仕向地に戻す
                     int tmp = 0;
                     if( dataManager.CurrentDestination.Equals("USA"))
