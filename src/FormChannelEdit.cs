@@ -527,7 +527,7 @@ namespace GARVOVIA
                 }
                 else if (BCslash.Length == 2)
                 {
-                    channelData.CHDisp = BC + BCslash + icon ;
+                    channelData.CHDisp = BCslash + icon ;
                 }
                 else if (BCslash.Length == 3)
                 {
