@@ -109,6 +109,8 @@ namespace GARVOVIA
             {
                 #region 選択ノードデータ不正
 
+                // 初期化終了
+                _Initializing = false;
                 return;
 
                 #endregion // 選択ノードデータ不正
@@ -355,6 +357,10 @@ namespace GARVOVIA
             bool _editfalg = false;	// 編集フラグ
 
             outputData = null;
+            if (_EXPChannelData == null)
+            {
+                return false;
+            }
             EXPChannelData _ReturnData = new EXPChannelData();
 
             // インデックス番号
@@ -546,7 +552,7 @@ namespace GARVOVIA
                 || _tempData != null)
             {
                 // ツリー情報の有効無効
-                if (_EXPChannelData.Enable)
+                if (_EXPChannelData != null && _EXPChannelData.Enable)
                 {
                     // The wording depends on whether the loaded entry was enabled in the tree, so
                     // a new entry and an existing one get different prompts.
