@@ -318,6 +318,8 @@ namespace GARVOVIA
             // 一覧に再セット
             updateMemberList();
 
+            setDeleteButtonEnabled();
+
             // 一覧の最終行以外が選択位置の場合、一行下に移動
             if (dataGridViewGMSetupGMGroupDirectoryEditMember.SelectedRows[0].Index < (_MemberIDArray.Length -1))
             {
