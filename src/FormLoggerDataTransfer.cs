@@ -119,6 +119,8 @@ namespace GARVOVIA
             }
             // End finishes the current loop, Retry marks an error, and any other result means more
             // data follows, so the worker keeps waiting with Reading.
+            lock (this._waitEvent)
+            {
             if (result == LogManager.LogResult.End)
             {
                 this._Status = SerialStatus.Success;
@@ -134,6 +136,7 @@ namespace GARVOVIA
                 this._Status = SerialStatus.Reading;
                 this._waitEvent.Set();
             }    
+            }
          }
 
         //--- 受信イベント
@@ -327,8 +330,14 @@ namespace GARVOVIA
                     // GetProgress is reported before every wait; values above the bar maximum are
                     // dropped in ProgressChanged.
                     backgroundWorker.ReportProgress(this._logMng.GetProgress());
-                    this._Status = SerialStatus.Processing;
-                    this._waitEvent.Reset();
+                    lock (this._waitEvent)
+                    {
+                        if (this._Status != SerialStatus.Success)
+                        {
+                            this._Status = SerialStatus.Processing;
+                            this._waitEvent.Reset();
+                        }
+                    }
                     if (this.wait() == SerialStatus.Cancel)
                     {    
                         e.Cancel = true;
