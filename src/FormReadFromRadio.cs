@@ -853,7 +853,7 @@ namespace GARVOVIA
             }
 
             // 読み込み成功時のコールバック実行指示
-            if (_afterMethod != null)
+            if (_afterMethod != null && DialogResult == DialogResult.OK)
             {
                 _afterMethod();
             }
