@@ -502,9 +502,18 @@ namespace GARVOVIA
                 return;
             }
 
+            List<int> indexList = new List<int>();
             foreach (DataGridViewRow row in this.dataGridViewRouteDirectoryEditMember.SelectedRows)
             {
-                int index = row.Index;
+                indexList.Add(row.Index);
+            }
+
+            // Deletes from the highest index down, so each shift leaves the slots still to be
+            // deleted in place.
+            indexList.Sort();
+            indexList.Reverse();
+            foreach (int index in indexList)
+            {
                 // Marks the slot empty, then closes the gap by shifting the following slots left,
                 // e.g. [3,9,7,255] with row 1 deleted becomes [3,7,255,255].
                 this._MemberNumberArray[index] = 255;
@@ -513,6 +522,8 @@ namespace GARVOVIA
                 {
                     this._MemberNumberArray[i] = this._MemberNumberArray[i + 1];
                 }
+
+                this._MemberNumberArray[YCE14Utility.MaxRouteDirectoryMemberCount - 1] = 255;
             }
 
             // The last slot has no successor to copy from, so it is cleared explicitly to keep the
