@@ -29,6 +29,7 @@ namespace GARVOVIA
         /// </summary>
         public void ActivateForm()
         {
+            this.BringToFront();
             this.Focus();
         }
     }
