@@ -166,6 +166,11 @@ namespace GARVOVIA
             outputData = null;
             bool isChanged = false;
 
+            if (_WaypointData == null)
+            {
+                return false;
+            }
+
             WaypointData WPTData = new WaypointData();
 
             // The new record keeps the loaded entry's Index so the save replaces that entry rather
