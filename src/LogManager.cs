@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using System.Xml;
 using System.IO;
@@ -662,7 +663,7 @@ namespace GARVOVIA
                 XmlNode coordText = xmlDoc.CreateNode(XmlNodeType.Text, "", "");
                 // KML wants longitude before latitude; gx:coord separates with spaces, the Point
                 // coordinates below with commas.
-                coordText.Value = string.Format("{0:F7} {1:F7} {2:F1}", pos.Longitude, pos.Latitude, pos.Height);
+                coordText.Value = string.Format(CultureInfo.InvariantCulture, "{0:F7} {1:F7} {2:F1}", pos.Longitude, pos.Latitude, pos.Height);
                 coord.AppendChild(coordText);
 
 
@@ -699,7 +700,7 @@ namespace GARVOVIA
                 point.AppendChild(coordinates);
 
                 XmlNode coordinatesText = xmlDoc.CreateNode(XmlNodeType.Text, "", "");
-                coordinatesText.Value = string.Format("{0:F7},{1:F7},{2:F1}", pos.Longitude, pos.Latitude, pos.Height);
+                coordinatesText.Value = string.Format(CultureInfo.InvariantCulture, "{0:F7},{1:F7},{2:F1}", pos.Longitude, pos.Latitude, pos.Height);
                 coordinates.AppendChild(coordinatesText);
 
 
@@ -764,7 +765,7 @@ namespace GARVOVIA
                     l_lat2 = (lat - (int)lat) * 60;
                     // Degrees are not zero-padded, so longitudes under 100 give fewer digits than
                     // the fixed-width NMEA field.
-                    latitude = ((int)lat).ToString() + l_lat2.ToString("00.0000");
+                    latitude = ((int)lat).ToString() + l_lat2.ToString("00.0000", CultureInfo.InvariantCulture);
 
                     // 経度
                     if (pos.Longitude >= 0)
@@ -778,18 +779,18 @@ namespace GARVOVIA
                         nlonWE = "W";
                     }
                     l_lon2 = (lon - (int)lon) * 60;
-                    longitude = ((int)lon).ToString() + l_lon2.ToString("00.0000");
+                    longitude = ((int)lon).ToString() + l_lon2.ToString("00.0000", CultureInfo.InvariantCulture);
 
                     // 速度
                     knots = 1.94384449 * (pos.Speed);
-                    speed = knots.ToString("F1");
-                    heading = (pos.Heading).ToString("F1");
+                    speed = knots.ToString("F1", CultureInfo.InvariantCulture);
+                    heading = (pos.Heading).ToString("F1", CultureInfo.InvariantCulture);
 
                     // 日付
                     date = pos.LocusTime.ToString("ddMMyy");
 
                     // 高度
-                    alt = (pos.Height).ToString("F1");
+                    alt = (pos.Height).ToString("F1", CultureInfo.InvariantCulture);
                     // 測位品質は1固定
                     nmea = "GPGGA," + dataTime + "," + latitude + "," + nlatWE + "," + longitude + "," + nlonWE + ",1,,," + alt + ",M,,,,";
 
