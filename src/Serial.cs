@@ -495,7 +495,8 @@ namespace GARVOVIA
                                 //Double型変換（小数点区切りが端末によって「.」と「,」になるので、２回変換トライする）
                                 try { nowVerInt = Convert.ToDouble(bufferList[1]); }
                                 catch (FormatException) { bufferList[1] = bufferList[1].Replace(".", ","); nowVerInt = Convert.ToDouble(bufferList[1]); }
-                                DataReceived(ReceiveResult.CheckVersionOK);
+                                if (nowVerInt < FIRM_MINVERSION) { DataReceived(ReceiveResult.CheckVersionNG); }
+                                else { DataReceived(ReceiveResult.CheckVersionOK); }
                             }
                         }
                         
