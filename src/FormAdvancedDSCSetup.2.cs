@@ -356,10 +356,8 @@ namespace GARVOVIA
                     DataManager dataManager = YCE14Utility.GetDataManager();
                     // The text is stored as entered, with no trimming or reformatting.
                     dataManager.SetData(DataManager.DataManagerID.UserMMSI, userMMSITextBoxAdvancedSetupDSCSetup2MMSI.Text);
-                    // This reads the value under UserMMSIUnregistrationCount and stores it under
-                    // UserMMSIRegistrationCount.
-                    int userMMSIUnregistrationCount = (int)dataManager.GetData(DataManager.DataManagerID.UserMMSIUnregistrationCount);
-                    dataManager.SetData(DataManager.DataManagerID.UserMMSIRegistrationCount, userMMSIUnregistrationCount);
+                    int userMMSIRegistrationCount = (int)dataManager.GetData(DataManager.DataManagerID.UserMMSIRegistrationCount);
+                    dataManager.SetData(DataManager.DataManagerID.UserMMSIRegistrationCount, userMMSIRegistrationCount);
 
                     // 異常なし
                     errMessage = null;
