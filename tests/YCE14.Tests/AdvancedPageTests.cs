@@ -22,12 +22,15 @@ namespace GARVOVIA.Tests
             MainFrame mainFrame = TestProgram.StartMainFrame();
             Form page = Page(mainFrame, "FormAdvancedSetup");
             Assert.True(HasNode(mainFrame, YCE14Resources.Menu04_03_02) && HasNode(mainFrame, YCE14Resources.Menu05));
+            DataManager dm = YCE14Utility.GetDataManager();
+            dm.SetData(ID.LastMarineCHGroup, 1);
 
             Field<CheckBox>(page, "checkBoxAdvancedSetupGroup2").Checked = false;
             Field<CheckBox>(page, "checkBoxAdvancedSetupEXPCH").Checked = false;
 
-            DataManager dm = YCE14Utility.GetDataManager();
             Assert.False(Convert.ToBoolean(dm.GetData(ID.UsableCHGroup2)));
+            // The last marine group was group 2, now unusable: it goes back to the USA default.
+            Assert.Equal(0, (int)dm.GetData(ID.LastMarineCHGroup));
             Assert.False(HasNode(mainFrame, YCE14Resources.Menu04_03_02));
             Assert.False(HasNode(mainFrame, YCE14Resources.Menu05));
             Assert.True(HasNode(mainFrame, YCE14Resources.Menu04_03_01));
@@ -43,6 +46,26 @@ namespace GARVOVIA.Tests
             string message;
             Assert.False(page.CheckData(out message));
             Assert.Equal(YCE14Resources.Dialog00_27, message);
+            mainFrame.Dispose();
+        }
+
+        [Fact]
+        public void ClosingTheDSCAndATISPagesWithAFullCodeKeepsTheRegistrationCount()
+        {
+            MainFrame mainFrame = TestProgram.StartMainFrame();
+            DataManager dm = YCE14Utility.GetDataManager();
+            foreach (ID count in new[] { ID.UserMMSIRegistrationCount, ID.ATISCodeRegistrationCount }) { dm.SetData(count, 1); }
+            dm.SetData(ID.UserMMSIUnregistrationCount, 0);
+            dm.SetData(ID.ATISCodeUnregistrationCount, 0);
+            var dsc = (IFormBase)Page(mainFrame, "FormAdvancedDSCSetup");
+            Field<TextBox>(dsc, "userMMSITextBoxAdvancedSetupDSCSetup2MMSI").Text = "366123456";
+            var atis = (IFormBase)Page(mainFrame, "FormAdvancedATISSetup");
+            Field<TextBox>(atis, "atisTextBoxAdvancedSetupATISstupATISCode").Text = "9211234567";
+
+            string message;
+            Assert.True(dsc.CheckData(out message) && atis.CheckData(out message));
+            Assert.Equal(1, (int)dm.GetData(ID.UserMMSIRegistrationCount));
+            Assert.Equal(1, (int)dm.GetData(ID.ATISCodeRegistrationCount));
             mainFrame.Dispose();
         }
 
@@ -64,9 +87,13 @@ namespace GARVOVIA.Tests
             Assert.Equal(16, saved.BaseChannelNo);
 
             dm.SetData(ID.CHG1PresetCH1, 1);
+            dm.SetData(ID.CHG1PresetCH10, 1);
+            dm.SetData(ID.LastPresetCHGroup1, 10);
             dm.DeletePresetChannel(1, 1);
             dm.DeleteChannelData(1, new System.Collections.Generic.List<int> { 0 });
             Assert.NotEqual(1, (int)dm.GetData(ID.CHG1PresetCH1));
+            // The last-used preset was the tenth, which held the deleted channel.
+            Assert.Equal(255, (int)dm.GetData(ID.LastPresetCHGroup1));
             Assert.DoesNotContain(dm.getChannelDataList(1), c => Convert.ToBoolean(c.Enable));
             mainFrame.Dispose();
         }

@@ -127,6 +127,20 @@ namespace GARVOVIA.Tests
         }
 
         [Fact]
+        public void TheStepAfterAReadRunsOnlyWhenTheReadSucceeded()
+        {
+            TestProgram.Load();
+            foreach (bool cancelled in new[] { true, false })
+            {
+                bool ran = false;
+                // As the register and clear jobs join it: a read of the MMSI, then their next step.
+                var read = new FormReadFromRadio(YCE14Utility.ReadMode.MMSI, () => ran = true, YCE14Utility.GetDataManager());
+                Call(read, "backgroundWorkerReadFromRadio_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(null, null, cancelled));
+                Assert.Equal(!cancelled, ran);
+            }
+        }
+
+        [Fact]
         public void ClearAllDscDataWritesTheTemplateUnderItsMaskAndNothingElse()
         {
             MainFrame mainFrame = TestProgram.StartMainFrame();
