@@ -759,7 +759,7 @@ namespace GARVOVIA
 
         #endregion
 
-        #region DSC logs (DataManager.2.cs, TransmittedLogData, RXDistressLogData, RXOtherCallLogData)
+        #region DSC logs (DataManager.LogsAndNewEntries.cs, TransmittedLogData, RXDistressLogData, RXOtherCallLogData)
 
         // The log records keep each DSC symbol as two BCD digits, the symbol minus 100
         // (ITU-R M.493 symbols 100-127); DataManager adds the base value back. The 5-byte dates
