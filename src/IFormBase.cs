@@ -1,9 +1,21 @@
 namespace GARVOVIA
 {
+  /// <summary>
+  /// フォームの基底インターフェイス
+  /// </summary>
+  public interface IFormBase
+  {
     /// <summary>
-    /// Declares no members; forms implement it only to share a common type.
+    /// 入力チェック
     /// </summary>
-    public interface IFormBase
-    {
-    }
+    /// <param name="errMessage">
+    /// エラー発生時のメッセージ
+    /// </param>
+    bool CheckData(out string errMessage);
+
+    /// <summary>
+    /// フォーム アクティブ化
+    /// </summary>
+    void ActivateForm();
+  }
 }
