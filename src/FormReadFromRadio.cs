@@ -798,7 +798,7 @@ namespace GARVOVIA
         {
             buttonReadFromRadioCancel.Enabled = false;
 
-            // [MDCJ09-0003]MHC0-1706-006 メッセージ表示のタイトルの変更対応
+            // メッセージ表示のタイトルの変更対応
             string strDialogCaption = YCE14Resources.CaptionReadFromRadio;
             if (readMode == YCE14Utility.ReadMode.MMSI)
             {
@@ -836,7 +836,7 @@ namespace GARVOVIA
                     DialogResult = DialogResult.OK;
                     if (_bStartEnabled == true)
                     {
-                        // [MDCJ09-0003]MHC0-1705-002 読込完了時のメッセージにアイコンを追記
+                        // 読込完了時のメッセージにアイコンを追記
                         if (readMode == YCE14Utility.ReadMode.ALL)
                         {
                             MessageBox.Show(YCE14Resources.Dialog00_01, strDialogCaption,
