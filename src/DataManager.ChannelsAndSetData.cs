@@ -740,9 +740,9 @@ namespace GARVOVIA
                 case DataManagerConvType.TransmittedLogs:
                     if (data is List<TransmittedLogData>)
                     {
-                        foreach (TransmittedLogData destressLogData in (List<TransmittedLogData>)data)
+                        foreach (TransmittedLogData transmittedLogData in (List<TransmittedLogData>)data)
                         {
-                            setTransmittedLogData(destressLogData);
+                            setTransmittedLogData(transmittedLogData);
                         }
                     }
                     else

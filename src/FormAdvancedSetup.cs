@@ -182,8 +182,8 @@ namespace GARVOVIA
             DataManager dataManager = YCE14Utility.GetDataManager();
 
             //ターゲットチャネルグループを更新する
-            bool ucg1 = Convert.ToBoolean((YCE14Utility.UsableCHGroup)Enum.Parse(typeof(YCE14Utility.UsableCHGroup), Convert.ToInt32(this.checkBoxAdvancedSetupGroup2.Checked).ToString()));
-            dataManager.SetData(DataManager.DataManagerID.UsableCHGroup2, ucg1);
+            bool ucg2 = Convert.ToBoolean((YCE14Utility.UsableCHGroup)Enum.Parse(typeof(YCE14Utility.UsableCHGroup), Convert.ToInt32(this.checkBoxAdvancedSetupGroup2.Checked).ToString()));
+            dataManager.SetData(DataManager.DataManagerID.UsableCHGroup2, ucg2);
 
             // ツリーのメニュー構造更新通知を送信する
             MainFrame mainFrame = this.ParentForm as MainFrame;
@@ -225,8 +225,8 @@ namespace GARVOVIA
             DataManager dataManager = YCE14Utility.GetDataManager();
 
             //ターゲットチャネルグループを更新する
-            bool ucg2 = Convert.ToBoolean((YCE14Utility.UsableCHGroup)Enum.Parse(typeof(YCE14Utility.UsableCHGroup), Convert.ToInt32(this.checkBoxAdvancedSetupGroup3.Checked).ToString()));
-            dataManager.SetData(DataManager.DataManagerID.UsableCHGroup3, ucg2);
+            bool ucg3 = Convert.ToBoolean((YCE14Utility.UsableCHGroup)Enum.Parse(typeof(YCE14Utility.UsableCHGroup), Convert.ToInt32(this.checkBoxAdvancedSetupGroup3.Checked).ToString()));
+            dataManager.SetData(DataManager.DataManagerID.UsableCHGroup3, ucg3);
 
             // ツリーのメニュー構造更新通知を送信する
             MainFrame mainFrame = this.ParentForm as MainFrame;
