@@ -1538,6 +1538,11 @@ namespace GARVOVIA
 			if ( dataManager.CheckMemory( out checkOutCode ) == true )
 			{
 				byte[] outputBinary = this.createSaveData();
+				// createSaveData has shown its error; the file is left as it was.
+				if ( outputBinary == null )
+				{
+					return false;
+				}
 				FileStream fileStream = null;
 				fileStream            = new FileStream( this._FilePath, FileMode.Create );
 				fileStream.Write( outputBinary, 0, outputBinary.Length );
@@ -1594,6 +1599,12 @@ namespace GARVOVIA
 					if ( dataManager.CheckMemory( out checkOut ) == true )
 					{
 						byte[] outputBinary = this.createSaveData();
+						// createSaveData has shown its error; the chosen file is left as it was.
+						if ( outputBinary == null )
+						{
+							saveFileDialog.Dispose();
+							return;
+						}
 						FileStream fs = null;
 						fs = new FileStream( saveFileDialog.FileName, FileMode.Create );
 						fs.Write( outputBinary, 0, outputBinary.Length );

@@ -40,6 +40,15 @@ namespace GARVOVIA.Tests
                 typeof(MainFrame).GetField("_FilePath", Private).SetValue(mainFrame, file);
                 Assert.True((bool)typeof(MainFrame).GetMethod("saveFile", Private).Invoke(mainFrame, null));
                 Assert.False(dm.Edited);
+
+                // With no model checked there is no template to save through (Dialog00_05): the file stays whole.
+                var model = (ToolStripMenuItem)typeof(MainFrame).GetField("toolStripMenuItemModel", Private).GetValue(mainFrame);
+                model.DropDownItems.Cast<ToolStripMenuItem>().ToList().ForEach(i => i.Checked = false);
+                using (TestProgram.Answer(DialogResult.OK))
+                {
+                    Assert.False((bool)typeof(MainFrame).GetMethod("saveFile", Private).Invoke(mainFrame, null));
+                }
+                Assert.Equal(YCE14Utility.MemoryMapSize, new FileInfo(file).Length);
             }
 
             var opened = new DataManager();

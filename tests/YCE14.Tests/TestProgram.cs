@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -72,6 +73,15 @@ namespace GARVOVIA.Tests
                     key.SetValue(type.ToString(), old);
                 }
             }
+        }
+
+        /// <summary>While the returned timer runs, each message box that opens is answered with the given button.</summary>
+        internal static Timer Answer(DialogResult result)
+        {
+            var answer = new Timer { Interval = 100 };
+            answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = result);
+            answer.Start();
+            return answer;
         }
 
         /// <summary>A private field of a form or of the main window.</summary>
