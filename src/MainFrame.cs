@@ -609,7 +609,7 @@ namespace GARVOVIA
 		internal void SetRGChannelsSubNode()
 		{
 			// ツリーノードを探す
-			TreeNode userChNode = this.findNode( GALVORIO14Resources.Menu04_03_05 );
+			TreeNode userChNode = this.findNode( GALVORIO14Resources.Menu04_03_04 );
 
 			if ( userChNode != null )
 			{
