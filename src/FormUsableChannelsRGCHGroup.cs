@@ -295,14 +295,14 @@ namespace GARVOVIA
 
             /* 登録されたプリセットチャンネルかを確認 */
             DataManager iDataManager = YCE14Utility.GetDataManager();
-            // Only a stored value above 168 is treated as one of these channels. The remainder is
-            // a 1-based position, so 171 % 168 = 3 matches a selected index of 2. The counter
-            // records how many selected indexes lie below that position until a match ends the
-            // loop.
+            // Only a stored value from 169 to 168 + MaxRGChannelsCount is one of these channels
+            // (weather values start at 256 and EXP values above 4096). The remainder is a 1-based
+            // position, so 171 % 168 = 3 matches a selected index of 2. The counter records how
+            // many selected indexes lie below that position until a match ends the loop.
             int iLAST_CH = ( int ) iDataManager.GetData( DataManager.DataManagerID.LastChannel );
             bool iIsLAST_CH = false;
             int iLAST_CHDiffMin = 0;
-            if( iLAST_CH > 168 )
+            if( iLAST_CH > 168 && iLAST_CH <= 168 + YCE14Utility.MaxRGChannelsCount )
             {
                 iLAST_CH = iLAST_CH % 168;
                 foreach( int iSelectedRowIndex in iSelectedRowIndexs )
@@ -320,7 +320,7 @@ namespace GARVOVIA
             int iMEX_CH = ( int ) iDataManager.GetData( DataManager.DataManagerID.MarineEXPChannel );
             bool iIsMEX_CH = false;
             int iMEX_CHDiffMin = 0;
-            if( iMEX_CH > 168 )
+            if( iMEX_CH > 168 && iMEX_CH <= 168 + YCE14Utility.MaxRGChannelsCount )
             {
                 iMEX_CH = iMEX_CH % 168;
                 foreach( int iSelectedRowIndex in iSelectedRowIndexs )
@@ -346,6 +346,13 @@ namespace GARVOVIA
 
             /* リピータチャンネルリストから選択された行を削除 */
             iDataManager.DeleteRGChannelData( iSelectedRowIndexs );
+
+            // A stored channel that was deleted falls back to 32; one behind deleted rows moves up
+            // by their count, so it still names the same channel.
+            if( iIsLAST_CH == true ) iDataManager.SetData( DataManager.DataManagerID.LastChannel , 32 );
+            else if( iLAST_CHDiffMin > 0 ) iDataManager.SetData( DataManager.DataManagerID.LastChannel , iLAST_CH + 168 - iLAST_CHDiffMin );
+            if( iIsMEX_CH == true ) iDataManager.SetData( DataManager.DataManagerID.MarineEXPChannel , 32 );
+            else if( iMEX_CHDiffMin > 0 ) iDataManager.SetData( DataManager.DataManagerID.MarineEXPChannel , iMEX_CH + 168 - iMEX_CHDiffMin );
 
             /* リフレッシュ */
             MainFrame iMainFrame = this.ParentForm as MainFrame;

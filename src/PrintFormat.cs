@@ -1642,8 +1642,8 @@ namespace GARVOVIA {
             var ch2s = ch2 + space.Substring(0, space.Length - ch2.Length);
             var ch3s = ch3 + space.Substring(0, space.Length - ch3.Length);
 
-            sb.Append("         " + ch1s + "  " + ch2s + "  " + ch3s + "  CH    RX[MHz]    TX[MHz]    CHANNEL NAME       LO PO    P-UP" + Environment.NewLine);
-            sb.Append("-------  ------  ------  ------  ----  ---------  ---------  -----------------  -------  -------" + Environment.NewLine);
+            sb.Append("         " + ch1s + "  " + ch2s + "  " + ch3s + "  CH    RX[MHz]    TX[MHz]    SCAN MEM  PO       P-UP" + Environment.NewLine);
+            sb.Append("-------  ------  ------  ------  ----  ---------  ---------  --------  -------  -------" + Environment.NewLine);
 
             // 相対チャンネルを取得
             var rgList = (List<RGChannelData>)dm.GetData(DataManager.DataManagerID.ListRGChannels);

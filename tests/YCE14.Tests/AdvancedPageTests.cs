@@ -189,6 +189,41 @@ namespace GARVOVIA.Tests
         }
 
         [Fact]
+        public void DeletingAnRGChannelKeepsTheStoredChannelsOnTheirChannelsAndThePrintedListFitsItsHeader()
+        {
+            MainFrame mainFrame = TestProgram.StartMainFrame();
+            DataManager dm = YCE14Utility.GetDataManager();
+            Form list = Page(mainFrame, "FormUsableChannelsRGCHGroup");
+            foreach (string ch in new[] { "1", "2", "3" })
+            {
+                Call(list, "buttonRGChannelsNEW_Click", null, EventArgs.Empty);
+                Form edit = Page(mainFrame, "FormUsableChannelsRGCHGroupEdit");
+                Field<Control>(edit, "chDispTextBoxRGChannelsCHDisp1").Text = ch;
+                Field<Control>(edit, "frequencyTextBoxRGChannelsEditRXFrequency").Text = "1570250";
+                Call(edit, "buttonRGChannelsEditSave_Click", null, EventArgs.Empty);
+            }
+            // RG channels are stored as 168 + their position: RG03 as last channel, RG01 as marine channel.
+            dm.SetData(ID.LastChannel, 171);
+            dm.SetData(ID.MarineEXPChannel, 169);
+            list.Refresh();
+            DataGridView grid = Field<DataGridView>(list, "dataGridViewRGChannels");
+            grid.ClearSelection();
+            grid.Rows[0].Selected = true;
+            using (Answer(DialogResult.Yes))
+            {
+                Call(list, "buttonRGChannelsDELETE_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal(2, dm.GetNewRGChannelDataIndex());
+            Assert.Equal(170, (int)dm.GetData(ID.LastChannel));
+            Assert.Equal(32, (int)dm.GetData(ID.MarineEXPChannel));
+
+            string[] lines = ((string)typeof(PrintFormat).GetMethod("getRGChannelsString", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, null)).Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+            Assert.Equal(lines[1].IndexOf("SCAN MEM"), lines[3].LastIndexOf("---"));
+            mainFrame.Dispose();
+        }
+
+        [Fact]
         public void EnabledWeatherChannelLandsInTheImage()
         {
             DataManager dm = TestProgram.Load();
