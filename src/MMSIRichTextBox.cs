@@ -27,12 +27,13 @@ namespace GARVOVIA
             // captured below is that one, not the inherited default.
             this.InitializeComponent();
             MaxLength = 9;
+            // Cached so the FontChanged handler can undo any later font change, including one
+            // caused by SelectionColor edits. It is taken before the text below is set, because
+            // the TextChanged handler that this raises applies the cached font.
+            this.baseFontData = Font;
             // Writes base.Text to bypass the override, so the caret is not moved by reformatting
             // during construction.
             base.Text = "0";
-            // Cached so the FontChanged handler can undo any later font change, including one
-            // caused by SelectionColor edits.
-            this.baseFontData = Font;
 
             // A caret at 0 would sit before the fixed zero; it is moved to the end instead.
             int tmpselectpoint = this.SelectionStart;

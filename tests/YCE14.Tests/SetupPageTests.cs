@@ -74,6 +74,8 @@ namespace GARVOVIA.Tests
             Control name = Field<Control>(edit, "userGroupNameTextBoxGroupDirectoryEditGroupName");
             Control mmsi = Field<Control>(edit, "groupMMSITextBoxGroupDirectoryEditMMSI");
             object[] args = { null };
+            // The MMSI box keeps the bold 12-pixel Arial that the page gives it.
+            Assert.Equal(edit.Font, mmsi.Font);
 
             name.Text = " ";
             mmsi.Text = "036699001";
