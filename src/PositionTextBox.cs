@@ -110,12 +110,8 @@ namespace GARVOVIA
         {
             InitializeComponent();
 
-            // The constructor subscribes Leave, Enter and MouseDown again after
-            // InitializeComponent, so each handler runs twice per event.
-            this.Leave += new System.EventHandler(this.PositionTextBox_Leave);
-            this.Enter += new System.EventHandler(this.PositionTextBox_Enter);
+            // InitializeComponent subscribes Leave, Enter and MouseDown; KeyDown is added here.
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.PositionTextBox_KeyDown);
-            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PositionTextBox_MouseDown);
         }
 
         /// <summary>
