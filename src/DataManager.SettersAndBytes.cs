@@ -1097,7 +1097,7 @@ namespace GARVOVIA
         {
             //削除対象リストを念のためIndexの小さい順にソートする
             delIndexList.Sort();
-            //指定されたリストを取得し、削除していない
+            // The entries to delete, in Index order; each one moves the entries after it down a slot.
             List<GMGroupData> dataList = new List<GMGroupData>();
 
             for (int i = 0; i < YCE14Utility.MaxGMGroupDirectoryCount; i++)
@@ -1107,7 +1107,7 @@ namespace GARVOVIA
                 {
                     break;
                 }
-                if (!delIndexList.Contains(indData.Index))
+                if (delIndexList.Contains(indData.Index))
                 {
                     dataList.Add(indData);
                 }
