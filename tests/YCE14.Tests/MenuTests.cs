@@ -119,14 +119,12 @@ namespace GARVOVIA.Tests
             TestProgram.Load();
             string loaded = YCE14Utility.DestinationList[0], chosen = YCE14Utility.DestinationList[1];
             using (MainFrame mainFrame = TestProgram.StartMainFrame(loaded + "_515.ini"))
-            using (var answer = new Timer { Interval = 100 })
             {
                 // With no model checked, changeModelAndDestination refuses the change (Dialog00_05).
                 var model = (ToolStripMenuItem)typeof(MainFrame).GetField("toolStripMenuItemModel", Private).GetValue(mainFrame);
                 model.DropDownItems.Cast<ToolStripMenuItem>().ToList().ForEach(i => i.Checked = false);
                 // OK to the question and to the error.
-                answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.OK);
-                answer.Start();
+                using var answer = TestProgram.Answer(DialogResult.OK);
 
                 var region = (ToolStripMenuItem)typeof(MainFrame).GetField("toolStripMenuItemDestination", Private).GetValue(mainFrame);
                 ToolStripMenuItem item = region.DropDownItems.Cast<ToolStripMenuItem>().First(i => i.Text == chosen);
